@@ -134,5 +134,49 @@ namespace WindowsFormsApplication1
         private List<Model> VideoMaximumChannelsSelect = new List<Model>();
         private List<Model> VideoSynchronizedPlaybackSelect = new List<Model>();
         #endregion Video Management Software
+
+        #region Window
+        /// <summary>
+        /// The name of the language chosen last, as the language box shows it.
+        /// </summary>
+        private string ZalvaRelLangule;
+
+        private void pbClose_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void pictureBox4_Click(object sender, EventArgs e)
+        {
+            WindowState = FormWindowState.Minimized;
+        }
+
+        /// <summary>
+        /// The window has no title bar, so a press on the header drags it instead.
+        /// </summary>
+        private void pbhead_MouseDown(object sender, MouseEventArgs e)
+        {
+            ReleaseCapture();
+            SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
+        }
+
+        /// <summary>
+        /// The result list takes the focus under the pointer, so that the mouse wheel scrolls it.
+        /// </summary>
+        private void flpProductLisu_MouseEnter(object sender, EventArgs e)
+        {
+            flpProductLisu.Focus();
+        }
+
+        private void flpProductLisu_MouseMove(object sender, MouseEventArgs e)
+        {
+            flpProductLisu.Focus();
+        }
+
+        private void flpProductLisu_MouseClick(object sender, MouseEventArgs e)
+        {
+            flpProductLisu.Focus();
+        }
+        #endregion Window
     }
 }

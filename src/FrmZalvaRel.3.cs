@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
+using System.Drawing;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Windows.Forms;
@@ -41,7 +42,7 @@ namespace WindowsFormsApplication1
                         tempModel.Name = reader["ModelDisplayName2"].ToString();
                         // Image paths are built from the model display name. A model whose name
                         // has no matching .jpg under ProductsImage still gets this path.
-                        tempModel.ImageSource = Application.StartupPath + "\\ProductsImage\\" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                        tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
                         SelectAudio.Add(tempModel);
                     }
                 }
@@ -100,7 +101,7 @@ namespace WindowsFormsApplication1
                         {
                             Model tempModel = new Model();
                             tempModel.Name = reader["ModelDisplayName2"].ToString();
-                            tempModel.ImageSource = Application.StartupPath + "\\ProductsImage\\" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                            tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
                             SelectBuiltInIRLED.Add(tempModel);
                         }
                     }
@@ -156,7 +157,7 @@ namespace WindowsFormsApplication1
                         {
                             Model tempModel = new Model();
                             tempModel.Name = reader["ModelDisplayName2"].ToString();
-                            tempModel.ImageSource = Application.StartupPath + "\\ProductsImage\\" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                            tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
                             SelectSensorType.Add(tempModel);
                         }
                     }
@@ -255,7 +256,7 @@ namespace WindowsFormsApplication1
                         {
                             Model tempModel = new Model();
                             tempModel.Name = reader["ModelDisplayName2"].ToString();
-                            tempModel.ImageSource = Application.StartupPath + "\\ProductsImage\\" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                            tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
                             SelectFixedFocal.Add(tempModel);
                         }
                     }
@@ -273,7 +274,7 @@ namespace WindowsFormsApplication1
                         {
                             Model tempModel = new Model();
                             tempModel.Name = reader["ModelDisplayName2"].ToString();
-                            tempModel.ImageSource = Application.StartupPath + "\\ProductsImage\\" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                            tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
                             SelectCSLens.Add(tempModel);
                         }
                     }
@@ -291,7 +292,7 @@ namespace WindowsFormsApplication1
                         {
                             Model tempModel = new Model();
                             tempModel.Name = reader["ModelDisplayName2"].ToString();
-                            tempModel.ImageSource = Application.StartupPath + "\\ProductsImage\\" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                            tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
                             SelectZoom.Add(tempModel);
                         }
                     }
@@ -371,7 +372,7 @@ namespace WindowsFormsApplication1
                     {
                         Model tempModel = new Model();
                         tempModel.Name = reader["ModelDisplayName2"].ToString();
-                        tempModel.ImageSource = Application.StartupPath + "\\ProductsImage\\" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                        tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
                         SelectVandal.Add(tempModel);
                     }
                 }
@@ -400,7 +401,7 @@ namespace WindowsFormsApplication1
                     {
                         Model tempModel = new Model();
                         tempModel.Name = reader["ModelDisplayName2"].ToString();
-                        tempModel.ImageSource = Application.StartupPath + "\\ProductsImage\\" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                        tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
                         SelectLocalStorage.Add(tempModel);
                     }
                 }
@@ -428,7 +429,7 @@ namespace WindowsFormsApplication1
                     {
                         Model tempModel = new Model();
                         tempModel.Name = reader["ModelDisplayName2"].ToString();
-                        tempModel.ImageSource = Application.StartupPath + "\\ProductsImage\\" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                        tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
                         SelectDigitalInputOutput.Add(tempModel);
                     }
                 }
@@ -437,6 +438,202 @@ namespace WindowsFormsApplication1
             {
                 SelectDigitalInputOutput.Clear();
             }
+        }
+
+        private void CameraTypeDataSelect()
+        {
+            if (CameraTypeValueCondition.Count != 0)
+            {
+                CameraDataSelect("Product Type", "Value in (" + string.Join(",", CameraTypeValueCondition.Select(v => "?")) + ")", CameraTypeValueCondition, SelectCameraType);
+            }
+            else
+            {
+                SelectCameraType.Clear();
+            }
+        }
+
+        private void ResolutionDataSelect()
+        {
+            if (ResolutionValueCondition.Count != 0)
+            {
+                CameraDataSelect("Resolution", "Value in (" + string.Join(",", ResolutionValueCondition.Select(v => "?")) + ")", ResolutionValueCondition, SelectResolution);
+            }
+            else
+            {
+                SelectResolution.Clear();
+            }
+        }
+
+        /// <summary>
+        /// A model matches when its Compression value contains any ticked codec.
+        /// </summary>
+        private void CompressionDataSelect()
+        {
+            if (CompressionValueCondition.Count != 0)
+            {
+                CameraDataSelect("Compression", "(" + string.Join(" or ", CompressionValueCondition.Select(v => "Value LIKE ?")) + ")", CompressionValueCondition.Select(v => "%" + v + "%").ToList(), SelectCompression);
+            }
+            else
+            {
+                SelectCompression.Clear();
+            }
+        }
+
+        private void InOutDoorDataSelect()
+        {
+            if (InOutDoorValueCondition.Count != 0)
+            {
+                CameraDataSelect("Indoor/Outdoor", "Value in (" + string.Join(",", InOutDoorValueCondition.Select(v => "?")) + ")", InOutDoorValueCondition, SelectInOutDoor);
+            }
+            else
+            {
+                SelectInOutDoor.Clear();
+            }
+        }
+
+        /// <summary>
+        /// Like the other Yes groups, only the group's presence matters here.
+        /// </summary>
+        private void DayNightDataSelect()
+        {
+            if (DayNightValueCondition.Count != 0)
+            {
+                CameraDataSelect("Day/Night", "Value <> 'No'", new List<string>(), SelectDayNight);
+            }
+            else
+            {
+                SelectDayNight.Clear();
+            }
+        }
+
+        private void WDRDataSelect()
+        {
+            if (WDRValueCondition.Count != 0)
+            {
+                CameraDataSelect("Wide Dynamic Range", "Value <> 'No'", new List<string>(), SelectWDR);
+            }
+            else
+            {
+                SelectWDR.Clear();
+            }
+        }
+
+        /// <summary>
+        /// Refills select with the cameras whose Level3 row passes valueFilter; values are bound, in
+        /// order, to the ? marks of valueFilter.
+        /// </summary>
+        private void CameraDataSelect(string level3, string valueFilter, List<string> values, List<Model> select)
+        {
+            string strQty = "SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND AttributeBelongTo = 'Camera' AND Level3 = ? AND " + valueFilter;
+            select.Clear();
+            using (OleDbConnection conn = new OleDbConnection(strConn))
+            {
+                OleDbCommand comm = new OleDbCommand(strQty, conn);
+                comm.Parameters.AddWithValue("?", level3);
+                foreach (string value in values)
+                {
+                    comm.Parameters.AddWithValue("?", value);
+                }
+                conn.Open();
+                OleDbDataReader reader = comm.ExecuteReader();
+
+                while (reader.Read())
+                {
+                    Model tempModel = new Model();
+                    tempModel.Name = reader["ModelDisplayName2"].ToString();
+                    tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
+                    select.Add(tempModel);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs all thirteen camera queries and shows the cameras found by every group that has a
+        /// ticked value, with their count; groups with nothing ticked place no limit.
+        /// </summary>
+        private void ProductCameraBind()
+        {
+            CameraTypeDataSelect();
+            ResolutionDataSelect();
+            CompressionDataSelect();
+            InOutDoorDataSelect();
+            DayNightDataSelect();
+            WDRDataSelect();
+            AudioDataSelect();
+            BuiltInIRLEDDataSelect();
+            SensorTypeDataSelect();
+            LensDataSelect();
+            VanalDataSelect();
+            LocalStorageDataSelect();
+            DigitalInputOutputDataSelect();
+            List<List<string>> conditions = new List<List<string>> { CameraTypeValueCondition, ResolutionValueCondition, CompressionValueCondition, InOutDoorValueCondition, DayNightValueCondition, WDRValueCondition, AudioValueCondition, BuiltInIRLEDValueCondition, SensorTypeValueConditon, LensValueCondition, VandalValueCondition, LocalStorageValueCondition, DigitalInputOutputValueCondition };
+            List<List<Model>> selects = new List<List<Model>> { SelectCameraType, SelectResolution, SelectCompression, SelectInOutDoor, SelectDayNight, SelectWDR, SelectAudio, SelectBuiltInIRLED, SelectSensorType, SelectLens, SelectVandal, SelectLocalStorage, SelectDigitalInputOutput };
+            List<List<Model>> products = new List<List<Model>>();
+            for (int i = 0; i < conditions.Count; i++)
+            {
+                if (conditions[i].Count != 0) { products.Add(selects[i]); }
+            }
+            // A model is kept when its name is in every list; the shortest list gives the
+            // candidates.
+            List<Model> common = new List<Model>();
+            if (products.Count != 0)
+            {
+                foreach (Model m in products.OrderBy(li => li.Count).First())
+                {
+                    if (products.All(li => li.Any(m2 => m2.Name == m.Name))) { common.Add(m); }
+                }
+            }
+            flpProductLisu.Controls.Clear();
+            foreach (Model m in common)
+            {
+                ucProduct uitem = new ucProduct();
+                uitem.ProductModel = m.Name;
+                uitem.ImageSource = m.ImageSource;
+                foreach (Control con in uitem.Controls)
+                {
+                    if (con is PictureBox && con.Name == "pictureBox1")
+                    {
+                        PictureBox picbox = con as PictureBox;
+                        picbox.MouseUp += Image_MouseUp;
+                        picbox.MouseEnter += image_MouseEnter;
+                        picbox.MouseLeave += Image_MouseLeave;
+                        picbox.MouseDoubleClick += CameraImage_MouseDoubleClick;
+                    }
+                }
+                flpProductLisu.Controls.Add(uitem);
+            }
+            if (common.Count == 0)
+            {
+                Label lbe1 = new Label();
+                lbe1.AutoSize = true;
+                lbe1.Font = new Font("Verdana", 10);
+                if (cobSelectLanguage.Text == "English") { lbe1.Text = "There are no products matching the selection"; }
+                if (cobSelectLanguage.Text == "Deutsch") { lbe1.Text = "Entsprechend der Auswahl sind keine Produkte verfügbar"; }
+                if (cobSelectLanguage.Text == "日本語") { lbe1.Text = "選択に一致する商品はありません"; }
+                if (cobSelectLanguage.Text == "Português") { lbe1.Text = "Não há produtos que correspondam à seleção"; }
+                if (cobSelectLanguage.Text == "Español") { lbe1.Text = "No se encontraron productos que coincidan con la selección"; }
+                if (cobSelectLanguage.Text == "Italiano") { lbe1.Text = "Non ci sono prodotti corrispondenti alla selezione"; }
+                if (cobSelectLanguage.Text == "繁體中文") { lbe1.Text = "無符合產品"; }
+                if (cobSelectLanguage.Text == "简体中文") { lbe1.Text = "无符合产品"; }
+                if (cobSelectLanguage.Text == "ภาษาไทย") { lbe1.Text = "ไม่มีสินค้าตรงตามที่ท่านเลือก"; }
+                if (cobSelectLanguage.Text == "Tiếng Việt") { lbe1.Text = "Không có sản phẩm phù hợp với yêu cầu của bạn"; }
+                if (cobSelectLanguage.Text == "français") { lbe1.Text = "Pas de produit corréspendant à votre sélection"; }
+                if (cobSelectLanguage.Text == "Русский язык") { lbe1.Text = "Нет продукции соответствующих выбору"; }
+                flpProductLisu.Controls.Add(lbe1);
+            }
+            else
+            {
+                Panel pan1 = new Panel();
+                pan1.Width = 600;
+                pan1.Height = 15;
+                flpProductLisu.Controls.Add(pan1);
+            }
+            // With nothing ticked the list stays empty, without the message.
+            if (products.Count == 0)
+            {
+                flpProductLisu.Controls.Clear();
+            }
+            labResults.Text = common.Count.ToString();
         }
 
         /// <summary>

@@ -321,7 +321,7 @@ namespace WindowsFormsApplication1
                         model.Name = dr["ModelDisplayName2"].ToString();
                         // The image path assumes a jpg named exactly after the display name in the
                         // ProductsImage folder under the startup path.
-                        model.ImageSource = Application.StartupPath + "\\ProductsImage\\" + dr["ModelDisplayName2"].ToString() + ".jpg";
+                        model.ImageSource = Application.StartupPath + "/ProductsImage/" + dr["ModelDisplayName2"].ToString() + ".jpg";
                         EncoderDecoderSelect.Add(model);
 
                     }
@@ -372,7 +372,7 @@ namespace WindowsFormsApplication1
                     {
                         Model model = new Model();
                         model.Name = dr["ModelDisplayName2"].ToString();
-                        model.ImageSource = Application.StartupPath + "\\ProductsImage\\" + dr["ModelDisplayName2"].ToString() + ".jpg";
+                        model.ImageSource = Application.StartupPath + "/ProductsImage/" + dr["ModelDisplayName2"].ToString() + ".jpg";
                         EncoderCompressionSelect.Add(model);
 
                     }
@@ -420,7 +420,7 @@ namespace WindowsFormsApplication1
                     {
                         Model model = new Model();
                         model.Name = dr["ModelDisplayName2"].ToString();
-                        model.ImageSource = Application.StartupPath + "\\ProductsImage\\" + dr["ModelDisplayName2"].ToString() + ".jpg";
+                        model.ImageSource = Application.StartupPath + "/ProductsImage/" + dr["ModelDisplayName2"].ToString() + ".jpg";
                         ChannelSelect.Add(model);
 
                     }
@@ -468,7 +468,7 @@ namespace WindowsFormsApplication1
                     {
                         Model model = new Model();
                         model.Name = dr["ModelDisplayName2"].ToString();
-                        model.ImageSource = Application.StartupPath + "\\ProductsImage\\" + dr["ModelDisplayName2"].ToString() + ".jpg";
+                        model.ImageSource = Application.StartupPath + "/ProductsImage/" + dr["ModelDisplayName2"].ToString() + ".jpg";
                         PowerSelect.Add(model);
 
                     }
@@ -516,7 +516,7 @@ namespace WindowsFormsApplication1
                     {
                         Model model = new Model();
                         model.Name = dr["ModelDisplayName2"].ToString();
-                        model.ImageSource = Application.StartupPath + "\\ProductsImage\\" + dr["ModelDisplayName2"].ToString() + ".jpg";
+                        model.ImageSource = Application.StartupPath + "/ProductsImage/" + dr["ModelDisplayName2"].ToString() + ".jpg";
                         EnicderAudioSelect.Add(model);
 
                     }
@@ -562,7 +562,7 @@ namespace WindowsFormsApplication1
                     {
                         Model model = new Model();
                         model.Name = dr["ModelDisplayName2"].ToString();
-                        model.ImageSource = Application.StartupPath + "\\ProductsImage\\" + dr["ModelDisplayName2"].ToString() + ".jpg";
+                        model.ImageSource = Application.StartupPath + "/ProductsImage/" + dr["ModelDisplayName2"].ToString() + ".jpg";
                         EncoderWDRSelect.Add(model);
 
                     }
@@ -610,7 +610,7 @@ namespace WindowsFormsApplication1
                     {
                         Model model = new Model();
                         model.Name = dr["ModelDisplayName2"].ToString();
-                        model.ImageSource = Application.StartupPath + "\\ProductsImage\\" + dr["ModelDisplayName2"].ToString() + ".jpg";
+                        model.ImageSource = Application.StartupPath + "/ProductsImage/" + dr["ModelDisplayName2"].ToString() + ".jpg";
                         AnalogInputSelect.Add(model);
                     }
                 }
@@ -639,7 +639,7 @@ namespace WindowsFormsApplication1
                     {
                         Model model = new Model();
                         model.Name = dr["ModelDisplayName2"].ToString();
-                        model.ImageSource = Application.StartupPath + "\\ProductsImage\\" + dr["ModelDisplayName2"].ToString() + ".jpg";
+                        model.ImageSource = Application.StartupPath + "/ProductsImage/" + dr["ModelDisplayName2"].ToString() + ".jpg";
                         AnalogOutputSelect.Add(model);
                     }
                 }

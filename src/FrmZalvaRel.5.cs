@@ -1,11 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Resources;
-using Microsoft.Reporting.WinForms;
 using Test_Products_Selector;
 
 namespace WindowsFormsApplication1
@@ -181,7 +182,7 @@ namespace WindowsFormsApplication1
                         // The image path is derived from the model name, e.g. <startup
                         // folder>\ProductsImage\<ModelDisplayName2>.jpg. A product image file must
                         // carry exactly the displayed model name.
-                        m.ImageSource = Application.StartupPath + "\\ProductsImage\\" + r["ModelDisplayName2"].ToString() + ".jpg";
+                        m.ImageSource = Application.StartupPath + "/ProductsImage/" + r["ModelDisplayName2"].ToString() + ".jpg";
                         RecorderTypeSelect.Add(m);
                     }
                 }
@@ -227,7 +228,7 @@ namespace WindowsFormsApplication1
                     {
                         Model m = new Model();
                         m.Name = r["ModelDisplayName2"].ToString();
-                        m.ImageSource = Application.StartupPath + "\\ProductsImage\\" + r["ModelDisplayName2"].ToString() + ".jpg";
+                        m.ImageSource = Application.StartupPath + "/ProductsImage/" + r["ModelDisplayName2"].ToString() + ".jpg";
                         FreeChannelsSelect.Add(m);
                     }
                 }
@@ -271,7 +272,7 @@ namespace WindowsFormsApplication1
                     {
                         Model m = new Model();
                         m.Name = r["ModelDisplayName2"].ToString();
-                        m.ImageSource = Application.StartupPath + "\\ProductsImage\\" + r["ModelDisplayName2"].ToString() + ".jpg";
+                        m.ImageSource = Application.StartupPath + "/ProductsImage/" + r["ModelDisplayName2"].ToString() + ".jpg";
                         MaximumChannelsSelect.Add(m);
                     }
                 }
@@ -321,7 +322,7 @@ namespace WindowsFormsApplication1
                     {
                         Model m = new Model();
                         m.Name = r["ModelDisplayName2"].ToString();
-                        m.ImageSource = Application.StartupPath + "\\ProductsImage\\" + r["ModelDisplayName2"].ToString() + ".jpg";
+                        m.ImageSource = Application.StartupPath + "/ProductsImage/" + r["ModelDisplayName2"].ToString() + ".jpg";
                         SynchronizedPlaybackSelect.Add(m);
                     }
                 }
@@ -534,6 +535,104 @@ namespace WindowsFormsApplication1
         {
 
         }
+
+        /// <summary>
+        /// A right click on a result tile puts its model into the comparison panel and disables the
+        /// tile, while the panel holds fewer products than the number in txtCount.
+        /// </summary>
+        private void Image_MouseUp(object sender, MouseEventArgs e)
+        {
+            ucProduct item = (sender as PictureBox).Parent as ucProduct;
+            int count;
+            if (e.Button == MouseButtons.Right && int.TryParse(txtCount.Text, out count) && flpProductCompare.Controls.Count < count)
+            {
+                ucProduct compare = new ucProduct();
+                compare.ProductModel = item.ProductModel;
+                compare.ImageSource = item.ImageSource;
+                flpProductCompare.Controls.Add(compare);
+                item.Enabled = false;
+            }
+        }
+        /// <summary>
+        /// The tile around the picture frames it while the pointer is over it. (A BorderStyle
+        /// change would recreate the picture's window under the pointer.)
+        /// </summary>
+        private void image_MouseEnter(object sender, EventArgs e)
+        {
+            (sender as PictureBox).Parent.BackColor = Color.Silver;
+        }
+        private void Image_MouseLeave(object sender, EventArgs e)
+        {
+            (sender as PictureBox).Parent.BackColor = Color.White;
+        }
+        private void CameraImage_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            ShowProductCompare(new List<string> { ((sender as PictureBox).Parent as ucProduct).ProductModel });
+        }
+        private void EncoderDecoderImage_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            ShowProductCompare(new List<string> { ((sender as PictureBox).Parent as ucProduct).ProductModel });
+        }
+        private void RecorderImage_MouseDoubleClick(object sender, MouseEventArgs e)
+        {
+            ShowProductCompare(new List<string> { ((sender as PictureBox).Parent as ucProduct).ProductModel });
+        }
+        private void btnCompare_Click(object sender, EventArgs e)
+        {
+            List<string> models = new List<string>();
+            foreach (Control item in flpProductCompare.Controls)
+            {
+                if (item is ucProduct) { models.Add((item as ucProduct).ProductModel); }
+            }
+            if (models.Count == 0)
+            {
+                MessageBox.Show("There are no products to compare");
+                return;
+            }
+            ShowProductCompare(models);
+        }
+
+        /// <summary>
+        /// Opens a window, not modal, with a grid of the models' attributes: a row for each Level3
+        /// and a column for each model with its Value.
+        /// </summary>
+        private void ShowProductCompare(List<string> models)
+        {
+            DataTable table = new DataTable();
+            table.Columns.Add("Level3");
+            foreach (string model in models)
+            {
+                table.Columns.Add(model);
+                using (OleDbConnection conn = new OleDbConnection(strConn))
+                {
+                    OleDbCommand cmd = new OleDbCommand("SELECT Level3, Value FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND ModelDisplayName2 = ?", conn);
+                    cmd.Parameters.AddWithValue("?", model);
+                    conn.Open();
+                    OleDbDataReader r = cmd.ExecuteReader();
+                    while (r.Read())
+                    {
+                        DataRow row = table.Rows.Cast<DataRow>().FirstOrDefault(x => x["Level3"].ToString() == r["Level3"].ToString());
+                        if (row == null)
+                        {
+                            row = table.Rows.Add(r["Level3"]);
+                        }
+                        row[model] = r["Value"];
+                    }
+                }
+            }
+            Form frmCompare = new Form();
+            frmCompare.Text = Text;
+            frmCompare.Size = new Size(200 + 150 * models.Count, 500);
+            DataGridView grid = new DataGridView();
+            grid.Dock = DockStyle.Fill;
+            grid.ReadOnly = true;
+            grid.AllowUserToAddRows = false;
+            grid.RowHeadersVisible = false;
+            grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill;
+            grid.DataSource = table;
+            frmCompare.Controls.Add(grid);
+            frmCompare.Show();
+        }
         #endregion
         #region Video Management Software datasouce find
 
@@ -572,7 +671,7 @@ namespace WindowsFormsApplication1
                     {
                         Model m = new Model();
                         m.Name = r["ModelDisplayName2"].ToString();
-                        m.ImageSource = Application.StartupPath + "\\ProductsImage\\" + r["ModelDisplayName2"].ToString() + ".jpg";
+                        m.ImageSource = Application.StartupPath + "/ProductsImage/" + r["ModelDisplayName2"].ToString() + ".jpg";
                         VideoMaximumChannelsSelect.Add(m);
                     }
                 }
@@ -619,7 +718,7 @@ namespace WindowsFormsApplication1
                     {
                         Model m = new Model();
                         m.Name = r["ModelDisplayName2"].ToString();
-                        m.ImageSource = Application.StartupPath + "\\ProductsImage\\" + r["ModelDisplayName2"].ToString() + ".jpg";
+                        m.ImageSource = Application.StartupPath + "/ProductsImage/" + r["ModelDisplayName2"].ToString() + ".jpg";
                         VideoSynchronizedPlaybackSelect.Add(m);
                     }
                 }

@@ -233,6 +233,61 @@ namespace WindowsFormsApplication1
                     }
         }
         /// <summary>
+        /// reset the products and every checkbox that is ticked: unticking a node runs its tree's
+        /// handler, which takes away its values and bars.
+        /// </summary>
+        private void Reset()
+        {
+            foreach (TreeView tree in new TreeView[] { tvxxxxCamera, tvvvvEncoderDecoder, tvwwRecorder, twwVideoManagement })
+            {
+                foreach (TreeNode node in tree.Nodes)
+                {
+                    foreach (TreeNode n in node.Nodes)
+                    {
+                        if (n.Checked) { n.Checked = false; }
+                    }
+                    if (node.Checked) { node.Checked = false; }
+                }
+            }
+            this.flpProductLisu.Controls.Clear();
+            this.flpProductCompare.Controls.Clear();
+            this.labResults.Text = "0";
+        }
+        private void btnReset_Click(object sender, EventArgs e)
+        {
+            Reset();
+        }
+        /// <summary>
+        /// The category buttons: each resets, then opens its own tree in the layout of the chosen
+        /// language.
+        /// </summary>
+        private void butCamera_Click(object sender, EventArgs e)
+        {
+            OpenTree(bigCanera_tree_open, forSpainAndPotagal_Canera_tree_open, Canera_tree_open);
+        }
+        private void btnCameraHardware_Click(object sender, EventArgs e)
+        {
+            OpenTree(bigEncoder_Decoder_tree_open, forSpainAndPotagal_Encoder_Decoder_tree_open, Encoder_Decoder_tree_open);
+        }
+        private void btnEncoderDecoder_Click(object sender, EventArgs e)
+        {
+            OpenTree(bigNVR_tree_open, forSpainAndPotagal_NVR_tree_open, NVR_tree_open);
+        }
+        private void btnVideoManagement_Click(object sender, EventArgs e)
+        {
+            OpenTree(bigCMS_tree_open, CMS_tree_open, CMS_tree_open);
+        }
+        private void OpenTree(Action bigOpen, Action forSpainAndPotagalOpen, Action open)
+        {
+            Reset();
+            if (cobSelectLanguage.Text == "Русский язык" || cobSelectLanguage.Text == "ภาษาไทย")
+                bigOpen();
+            else if (cobSelectLanguage.Text == "Português" || cobSelectLanguage.Text == "Español")
+                forSpainAndPotagalOpen();
+            else
+                open();
+        }
+        /// <summary>
         /// Assigns the ToolTipText of every category and option node by matching node Names. The
         /// AfterCheck logic reads the parent ToolTipText, so the text given here has to stay equal
         /// to the strings compared there.

@@ -1,4 +1,3 @@
-using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -63,6 +62,141 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void InitializeComponent()
         {
+            System.Windows.Forms.TreeNode treeNode1 = new System.Windows.Forms.TreeNode("Unlimited");
+            System.Windows.Forms.TreeNode treeNode2 = new System.Windows.Forms.TreeNode("Maximum Channels", new System.Windows.Forms.TreeNode[] {
+            treeNode1});
+            System.Windows.Forms.TreeNode treeNode3 = new System.Windows.Forms.TreeNode("4");
+            System.Windows.Forms.TreeNode treeNode4 = new System.Windows.Forms.TreeNode("Synchronized Playback", new System.Windows.Forms.TreeNode[] {
+            treeNode3});
+            System.Windows.Forms.TreeNode treeNode5 = new System.Windows.Forms.TreeNode("Software NVR");
+            System.Windows.Forms.TreeNode treeNode6 = new System.Windows.Forms.TreeNode("Standalone NVR");
+            System.Windows.Forms.TreeNode treeNode7 = new System.Windows.Forms.TreeNode("Recorder Type", new System.Windows.Forms.TreeNode[] {
+            treeNode5,
+            treeNode6});
+            System.Windows.Forms.TreeNode treeNode8 = new System.Windows.Forms.TreeNode("64");
+            System.Windows.Forms.TreeNode treeNode9 = new System.Windows.Forms.TreeNode("16");
+            System.Windows.Forms.TreeNode treeNode10 = new System.Windows.Forms.TreeNode("4");
+            System.Windows.Forms.TreeNode treeNode11 = new System.Windows.Forms.TreeNode("Free Channels", new System.Windows.Forms.TreeNode[] {
+            treeNode8,
+            treeNode9,
+            treeNode10});
+            System.Windows.Forms.TreeNode treeNode12 = new System.Windows.Forms.TreeNode("Unlimited");
+            System.Windows.Forms.TreeNode treeNode13 = new System.Windows.Forms.TreeNode("64");
+            System.Windows.Forms.TreeNode treeNode14 = new System.Windows.Forms.TreeNode("4");
+            System.Windows.Forms.TreeNode treeNode15 = new System.Windows.Forms.TreeNode("Maximum Channels", new System.Windows.Forms.TreeNode[] {
+            treeNode12,
+            treeNode13,
+            treeNode14});
+            System.Windows.Forms.TreeNode treeNode16 = new System.Windows.Forms.TreeNode("64");
+            System.Windows.Forms.TreeNode treeNode17 = new System.Windows.Forms.TreeNode("4");
+            System.Windows.Forms.TreeNode treeNode18 = new System.Windows.Forms.TreeNode("Synchronized Playback", new System.Windows.Forms.TreeNode[] {
+            treeNode16,
+            treeNode17});
+            System.Windows.Forms.TreeNode treeNode19 = new System.Windows.Forms.TreeNode("Encoder");
+            System.Windows.Forms.TreeNode treeNode20 = new System.Windows.Forms.TreeNode("Decoder");
+            System.Windows.Forms.TreeNode treeNode21 = new System.Windows.Forms.TreeNode("Encoder/Decoder", new System.Windows.Forms.TreeNode[] {
+            treeNode19,
+            treeNode20});
+            System.Windows.Forms.TreeNode treeNode22 = new System.Windows.Forms.TreeNode("H.264");
+            System.Windows.Forms.TreeNode treeNode23 = new System.Windows.Forms.TreeNode("MPEG-4");
+            System.Windows.Forms.TreeNode treeNode24 = new System.Windows.Forms.TreeNode("MJPEG");
+            System.Windows.Forms.TreeNode treeNode25 = new System.Windows.Forms.TreeNode("Compression", new System.Windows.Forms.TreeNode[] {
+            treeNode22,
+            treeNode23,
+            treeNode24});
+            System.Windows.Forms.TreeNode treeNode26 = new System.Windows.Forms.TreeNode("16");
+            System.Windows.Forms.TreeNode treeNode27 = new System.Windows.Forms.TreeNode("8");
+            System.Windows.Forms.TreeNode treeNode28 = new System.Windows.Forms.TreeNode("4");
+            System.Windows.Forms.TreeNode treeNode29 = new System.Windows.Forms.TreeNode("1");
+            System.Windows.Forms.TreeNode treeNode30 = new System.Windows.Forms.TreeNode("Channel", new System.Windows.Forms.TreeNode[] {
+            treeNode26,
+            treeNode27,
+            treeNode28,
+            treeNode29});
+            System.Windows.Forms.TreeNode treeNode31 = new System.Windows.Forms.TreeNode("DC 12V");
+            System.Windows.Forms.TreeNode treeNode32 = new System.Windows.Forms.TreeNode("AC 100-240V");
+            System.Windows.Forms.TreeNode treeNode33 = new System.Windows.Forms.TreeNode("Power", new System.Windows.Forms.TreeNode[] {
+            treeNode31,
+            treeNode32});
+            System.Windows.Forms.TreeNode treeNode34 = new System.Windows.Forms.TreeNode("2-Way");
+            System.Windows.Forms.TreeNode treeNode35 = new System.Windows.Forms.TreeNode("No");
+            System.Windows.Forms.TreeNode treeNode36 = new System.Windows.Forms.TreeNode("Audio", new System.Windows.Forms.TreeNode[] {
+            treeNode34,
+            treeNode35});
+            System.Windows.Forms.TreeNode treeNode37 = new System.Windows.Forms.TreeNode("WDR");
+            System.Windows.Forms.TreeNode treeNode38 = new System.Windows.Forms.TreeNode("16");
+            System.Windows.Forms.TreeNode treeNode39 = new System.Windows.Forms.TreeNode("8");
+            System.Windows.Forms.TreeNode treeNode40 = new System.Windows.Forms.TreeNode("4");
+            System.Windows.Forms.TreeNode treeNode41 = new System.Windows.Forms.TreeNode("1");
+            System.Windows.Forms.TreeNode treeNode42 = new System.Windows.Forms.TreeNode("Analog Input", new System.Windows.Forms.TreeNode[] {
+            treeNode38,
+            treeNode39,
+            treeNode40,
+            treeNode41});
+            System.Windows.Forms.TreeNode treeNode43 = new System.Windows.Forms.TreeNode("1");
+            System.Windows.Forms.TreeNode treeNode44 = new System.Windows.Forms.TreeNode("Analog Output", new System.Windows.Forms.TreeNode[] {
+            treeNode43});
+            System.Windows.Forms.TreeNode treeNode45 = new System.Windows.Forms.TreeNode("Cube");
+            System.Windows.Forms.TreeNode treeNode46 = new System.Windows.Forms.TreeNode("Box");
+            System.Windows.Forms.TreeNode treeNode47 = new System.Windows.Forms.TreeNode("Bullet");
+            System.Windows.Forms.TreeNode treeNode48 = new System.Windows.Forms.TreeNode("Dome");
+            System.Windows.Forms.TreeNode treeNode49 = new System.Windows.Forms.TreeNode("Speed Dome");
+            System.Windows.Forms.TreeNode treeNode50 = new System.Windows.Forms.TreeNode("PTZ");
+            System.Windows.Forms.TreeNode treeNode51 = new System.Windows.Forms.TreeNode("Hemispheric");
+            System.Windows.Forms.TreeNode treeNode52 = new System.Windows.Forms.TreeNode("Camera Type", new System.Windows.Forms.TreeNode[] {
+            treeNode45,
+            treeNode46,
+            treeNode47,
+            treeNode48,
+            treeNode49,
+            treeNode50,
+            treeNode51});
+            System.Windows.Forms.TreeNode treeNode53 = new System.Windows.Forms.TreeNode("1 Megapixel");
+            System.Windows.Forms.TreeNode treeNode54 = new System.Windows.Forms.TreeNode("2 Megapixel");
+            System.Windows.Forms.TreeNode treeNode55 = new System.Windows.Forms.TreeNode("3 Megapixel");
+            System.Windows.Forms.TreeNode treeNode56 = new System.Windows.Forms.TreeNode("4 Megapixel");
+            System.Windows.Forms.TreeNode treeNode57 = new System.Windows.Forms.TreeNode("5 Megapixel");
+            System.Windows.Forms.TreeNode treeNode58 = new System.Windows.Forms.TreeNode("Resolution", new System.Windows.Forms.TreeNode[] {
+            treeNode53,
+            treeNode54,
+            treeNode55,
+            treeNode56,
+            treeNode57});
+            System.Windows.Forms.TreeNode treeNode59 = new System.Windows.Forms.TreeNode("H.264");
+            System.Windows.Forms.TreeNode treeNode60 = new System.Windows.Forms.TreeNode("MPEG-4");
+            System.Windows.Forms.TreeNode treeNode61 = new System.Windows.Forms.TreeNode("MJPEG");
+            System.Windows.Forms.TreeNode treeNode62 = new System.Windows.Forms.TreeNode("Compression", new System.Windows.Forms.TreeNode[] {
+            treeNode59,
+            treeNode60,
+            treeNode61});
+            System.Windows.Forms.TreeNode treeNode63 = new System.Windows.Forms.TreeNode("Fixed");
+            System.Windows.Forms.TreeNode treeNode64 = new System.Windows.Forms.TreeNode("Fixed Optional");
+            System.Windows.Forms.TreeNode treeNode65 = new System.Windows.Forms.TreeNode("CS Mount");
+            System.Windows.Forms.TreeNode treeNode66 = new System.Windows.Forms.TreeNode("Vari-focal");
+            System.Windows.Forms.TreeNode treeNode67 = new System.Windows.Forms.TreeNode("Zoom");
+            System.Windows.Forms.TreeNode treeNode68 = new System.Windows.Forms.TreeNode("Lens", new System.Windows.Forms.TreeNode[] {
+            treeNode63,
+            treeNode64,
+            treeNode65,
+            treeNode66,
+            treeNode67});
+            System.Windows.Forms.TreeNode treeNode69 = new System.Windows.Forms.TreeNode("Outdoor");
+            System.Windows.Forms.TreeNode treeNode70 = new System.Windows.Forms.TreeNode("Indoor");
+            System.Windows.Forms.TreeNode treeNode71 = new System.Windows.Forms.TreeNode("Indoor/Outdoor", new System.Windows.Forms.TreeNode[] {
+            treeNode69,
+            treeNode70});
+            System.Windows.Forms.TreeNode treeNode72 = new System.Windows.Forms.TreeNode("Day/Night");
+            System.Windows.Forms.TreeNode treeNode73 = new System.Windows.Forms.TreeNode("WDR");
+            System.Windows.Forms.TreeNode treeNode74 = new System.Windows.Forms.TreeNode("Vandal proof");
+            System.Windows.Forms.TreeNode treeNode75 = new System.Windows.Forms.TreeNode("Audio");
+            System.Windows.Forms.TreeNode treeNode76 = new System.Windows.Forms.TreeNode("Built-in IR LED");
+            System.Windows.Forms.TreeNode treeNode77 = new System.Windows.Forms.TreeNode("Local Storage");
+            System.Windows.Forms.TreeNode treeNode78 = new System.Windows.Forms.TreeNode("Digital Input/Output");
+            System.Windows.Forms.TreeNode treeNode79 = new System.Windows.Forms.TreeNode("PoE");
+            System.Windows.Forms.TreeNode treeNode80 = new System.Windows.Forms.TreeNode("DC 12V");
+            System.Windows.Forms.TreeNode treeNode81 = new System.Windows.Forms.TreeNode("Power", new System.Windows.Forms.TreeNode[] {
+            treeNode79,
+            treeNode80});
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmZalvaRel));
             pbHhead = new System.Windows.Forms.PictureBox();
             palProductListFiller = new System.Windows.Forms.Panel();
@@ -156,9 +290,21 @@ namespace WindowsFormsApplication1
             twwVideoManagement.CheckBoxes = true;
             resources.ApplyResources(twwVideoManagement, "twwVideoManagement");
             twwVideoManagement.Name = "twwVideoManagement";
+            treeNode1.Name = "nbUnlimited";
+            treeNode1.Tag = "Unlimited";
+            treeNode1.Text = "Unlimited";
+            treeNode2.Name = "nbMsximum_Channels";
+            treeNode2.Tag = "Maximum Channels";
+            treeNode2.Text = "Maximum Channels";
+            treeNode3.Name = "nb4";
+            treeNode3.Tag = "4";
+            treeNode3.Text = "4";
+            treeNode4.Name = "nbSynchronized_Playback";
+            treeNode4.Tag = "Synchronized Playback";
+            treeNode4.Text = "Synchronized Playback";
             twwVideoManagement.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("twwVideoManagement.Nodes"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("twwVideoManagement.Nodes1")))});
+            treeNode2,
+            treeNode4});
             twwVideoManagement.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(tvVideoManagement_AfterCheck);
             // 
             // btnVideoManagement
@@ -181,11 +327,53 @@ namespace WindowsFormsApplication1
             tvwwRecorder.CheckBoxes = true;
             resources.ApplyResources(tvwwRecorder, "tvwwRecorder");
             tvwwRecorder.Name = "tvwwRecorder";
+            treeNode5.Name = "nbSoftware_NVR";
+            treeNode5.Tag = "Software NVR";
+            treeNode5.Text = "Software NVR";
+            treeNode6.Name = "nbStandaloneNVR";
+            treeNode6.Tag = "Standalone NVR";
+            treeNode6.Text = "Standalone NVR";
+            treeNode7.Name = "nbRecorder Type";
+            treeNode7.Tag = "Recorder Type";
+            treeNode7.Text = "Recorder Type";
+            treeNode8.Name = "nb64";
+            treeNode8.Tag = "64";
+            treeNode8.Text = "64";
+            treeNode9.Name = "nb16";
+            treeNode9.Tag = "16";
+            treeNode9.Text = "16";
+            treeNode10.Name = "nb4";
+            treeNode10.Tag = "4";
+            treeNode10.Text = "4";
+            treeNode11.Name = "nbFree_Channels";
+            treeNode11.Tag = "Free Channels";
+            treeNode11.Text = "Free Channels";
+            treeNode12.Name = "nbUnlimited";
+            treeNode12.Tag = "Unlimited";
+            treeNode12.Text = "Unlimited";
+            treeNode13.Name = "nb64";
+            treeNode13.Tag = "64";
+            treeNode13.Text = "64";
+            treeNode14.Name = "nb4";
+            treeNode14.Tag = "4";
+            treeNode14.Text = "4";
+            treeNode15.Name = "nbMaximum_Channels";
+            treeNode15.Tag = "Maximum Channels";
+            treeNode15.Text = "Maximum Channels";
+            treeNode16.Name = "nb64";
+            treeNode16.Tag = "64";
+            treeNode16.Text = "64";
+            treeNode17.Name = "nb4";
+            treeNode17.Tag = "4";
+            treeNode17.Text = "4";
+            treeNode18.Name = "nbSynchronized_Playback";
+            treeNode18.Tag = "Synchronized Playback";
+            treeNode18.Text = "Synchronized Playback";
             tvwwRecorder.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvwwRecorder.Nodes"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvwwRecorder.Nodes1"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvwwRecorder.Nodes2"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvwwRecorder.Nodes3")))});
+            treeNode7,
+            treeNode11,
+            treeNode15,
+            treeNode18});
             tvwwRecorder.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(tvRecorder_AfterCheck);
             // 
             // palEncoderDecoder
@@ -201,15 +389,93 @@ namespace WindowsFormsApplication1
             tvvvvEncoderDecoder.CheckBoxes = true;
             resources.ApplyResources(tvvvvEncoderDecoder, "tvvvvEncoderDecoder");
             tvvvvEncoderDecoder.Name = "tvvvvEncoderDecoder";
+            treeNode19.Name = "nbEncoder";
+            treeNode19.Tag = "Video Encoder";
+            treeNode19.Text = "Encoder";
+            treeNode20.Name = "nbDecoder";
+            treeNode20.Tag = "Video Decoder";
+            treeNode20.Text = "Decoder";
+            treeNode21.Name = "nbEncoder_Decoder";
+            treeNode21.Tag = "Encoder/Decoder";
+            treeNode21.Text = "Encoder/Decoder";
+            treeNode22.Name = "nbH_264";
+            treeNode22.Tag = "H.264";
+            treeNode22.Text = "H.264";
+            treeNode23.Name = "nbMPEG-4";
+            treeNode23.Tag = "MPEG-4";
+            treeNode23.Text = "MPEG-4";
+            treeNode24.Name = "nbMJEPG";
+            treeNode24.Tag = "MJPEG";
+            treeNode24.Text = "MJPEG";
+            treeNode25.Name = "nbCompression";
+            treeNode25.Tag = "Compression";
+            treeNode25.Text = "Compression";
+            treeNode26.Name = "nb16";
+            treeNode26.Tag = "16";
+            treeNode26.Text = "16";
+            treeNode27.Name = "nb8";
+            treeNode27.Tag = "8";
+            treeNode27.Text = "8";
+            treeNode28.Name = "nb4";
+            treeNode28.Tag = "4";
+            treeNode28.Text = "4";
+            treeNode29.Name = "nb1";
+            treeNode29.Tag = "1";
+            treeNode29.Text = "1";
+            treeNode30.Name = "nbChannel";
+            treeNode30.Tag = "Channel";
+            treeNode30.Text = "Channel";
+            treeNode31.Name = "nbDC_12V";
+            treeNode31.Tag = "DC 12V";
+            treeNode31.Text = "DC 12V";
+            treeNode32.Name = "nbAC_100-240V";
+            treeNode32.Tag = "AC 100-240V";
+            treeNode32.Text = "AC 100-240V";
+            treeNode33.Name = "nbPower";
+            treeNode33.Tag = "Power";
+            treeNode33.Text = "Power";
+            treeNode34.Name = "nb2-Way";
+            treeNode34.Tag = "2-Way";
+            treeNode34.Text = "2-Way";
+            treeNode35.Name = "nbNo";
+            treeNode35.Tag = "No";
+            treeNode35.Text = "No";
+            treeNode36.Name = "nbAudio";
+            treeNode36.Tag = "Audio";
+            treeNode36.Text = "Audio";
+            treeNode37.Name = "nbWDR";
+            treeNode37.Tag = "'Yes'";
+            treeNode37.Text = "WDR";
+            treeNode38.Name = "nb16";
+            treeNode38.Tag = "16";
+            treeNode38.Text = "16";
+            treeNode39.Name = "nb8";
+            treeNode39.Tag = "8";
+            treeNode39.Text = "8";
+            treeNode40.Name = "nb4";
+            treeNode40.Tag = "4";
+            treeNode40.Text = "4";
+            treeNode41.Name = "nb1";
+            treeNode41.Tag = "1";
+            treeNode41.Text = "1";
+            treeNode42.Name = "nbAnalog_Input";
+            treeNode42.Tag = "Analog Input";
+            treeNode42.Text = "Analog Input";
+            treeNode43.Name = "nb1";
+            treeNode43.Tag = "1";
+            treeNode43.Text = "1";
+            treeNode44.Name = "nbAnalog_Output";
+            treeNode44.Tag = "Analog Output";
+            treeNode44.Text = "Analog Output";
             tvvvvEncoderDecoder.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvvvvEncoderDecoder.Nodes"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvvvvEncoderDecoder.Nodes1"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvvvvEncoderDecoder.Nodes2"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvvvvEncoderDecoder.Nodes3"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvvvvEncoderDecoder.Nodes4"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvvvvEncoderDecoder.Nodes5"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvvvvEncoderDecoder.Nodes6"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvvvvEncoderDecoder.Nodes7")))});
+            treeNode21,
+            treeNode25,
+            treeNode30,
+            treeNode33,
+            treeNode36,
+            treeNode37,
+            treeNode42,
+            treeNode44});
             tvvvvEncoderDecoder.PathSeparator = ",";
             tvvvvEncoderDecoder.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(tvEncoderDecoder_AfterCheck);
             // 
@@ -233,20 +499,131 @@ namespace WindowsFormsApplication1
             tvxxxxCamera.CheckBoxes = true;
             resources.ApplyResources(tvxxxxCamera, "tvxxxxCamera");
             tvxxxxCamera.Name = "tvxxxxCamera";
+            treeNode45.Name = "nbCube";
+            treeNode45.Tag = "Cube";
+            treeNode45.Text = "Cube";
+            treeNode46.Name = "nbBox";
+            treeNode46.Tag = "Box";
+            treeNode46.Text = "Box";
+            treeNode47.Name = "nbBullet";
+            treeNode47.Tag = "Bullet";
+            treeNode47.Text = "Bullet";
+            treeNode48.Name = "nbDome";
+            treeNode48.Tag = "Dome";
+            treeNode48.Text = "Dome";
+            treeNode49.Name = "nbSpeed Dome";
+            treeNode49.Tag = "Speed Dome";
+            treeNode49.Text = "Speed Dome";
+            treeNode50.Name = "nbPTZ";
+            treeNode50.Tag = "PTZ";
+            treeNode50.Text = "PTZ";
+            treeNode51.Name = "nbHemispheric";
+            treeNode51.Tag = "Hemispheric";
+            treeNode51.Text = "Hemispheric";
+            treeNode52.Name = "nbCamera Type";
+            treeNode52.Tag = "Camera Type";
+            treeNode52.Text = "Camera Type";
+            treeNode53.Name = "nb1 Megapixel";
+            treeNode53.Tag = "1 Megapixel";
+            treeNode53.Text = "1 Megapixel";
+            treeNode54.Name = "nb2 Megapixel";
+            treeNode54.Tag = "2 Megapixel";
+            treeNode54.Text = "2 Megapixel";
+            treeNode55.Name = "nb3 Megapixel";
+            treeNode55.Tag = "3 Megapixel";
+            treeNode55.Text = "3 Megapixel";
+            treeNode56.Name = "nb4 Megapixel";
+            treeNode56.Tag = "4 Megapixel";
+            treeNode56.Text = "4 Megapixel";
+            treeNode57.Name = "nb5 Megapixel";
+            treeNode57.Tag = "5 Megapixel";
+            treeNode57.Text = "5 Megapixel";
+            treeNode58.Name = "nbResolution";
+            treeNode58.Tag = "Resolution";
+            treeNode58.Text = "Resolution";
+            treeNode59.Name = "nbH.64";
+            treeNode59.Tag = "H.264";
+            treeNode59.Text = "H.264";
+            treeNode60.Name = "nbMPEG-4";
+            treeNode60.Tag = "MPEG-4";
+            treeNode60.Text = "MPEG-4";
+            treeNode61.Name = "nbMJPEG";
+            treeNode61.Tag = "MJPEG";
+            treeNode61.Text = "MJPEG";
+            treeNode62.Name = "nbCompression";
+            treeNode62.Tag = "Compression";
+            treeNode62.Text = "Compression";
+            treeNode63.Name = "nbFixed";
+            treeNode63.Tag = "Fixed focal";
+            treeNode63.Text = "Fixed";
+            treeNode64.Name = "nbFixed Optional";
+            treeNode64.Tag = "NA";
+            treeNode64.Text = "Fixed Optional";
+            treeNode65.Name = "nbCS Mount";
+            treeNode65.Tag = "CS";
+            treeNode65.Text = "CS Mount";
+            treeNode66.Name = "nbVarifocal";
+            treeNode66.Tag = "vari-focal";
+            treeNode66.Text = "Vari-focal";
+            treeNode67.Name = "nbZoom";
+            treeNode67.Tag = "Zoom";
+            treeNode67.Text = "Zoom";
+            treeNode68.Name = "nbLens";
+            treeNode68.Tag = "Lens";
+            treeNode68.Text = "Lens";
+            treeNode69.Name = "nbOutdoor";
+            treeNode69.Tag = "Outdoor";
+            treeNode69.Text = "Outdoor";
+            treeNode70.Name = "nbIndoor";
+            treeNode70.Tag = "Indoor";
+            treeNode70.Text = "Indoor";
+            treeNode71.Name = "nbIndoor/Outdoor";
+            treeNode71.Tag = "Indoor/Outdoor";
+            treeNode71.Text = "Indoor/Outdoor";
+            treeNode72.Name = "nbDay/Night";
+            treeNode72.Tag = "Yes";
+            treeNode72.Text = "Day/Night";
+            treeNode73.Name = "nbWDR";
+            treeNode73.Tag = "Yes";
+            treeNode73.Text = "WDR";
+            treeNode74.Name = "nbVandal";
+            treeNode74.Tag = "Yes";
+            treeNode74.Text = "Vandal proof";
+            treeNode75.Name = "nbAudio";
+            treeNode75.Tag = "Yes";
+            treeNode75.Text = "Audio";
+            treeNode76.Name = "nbBuilt-in IR LED";
+            treeNode76.Tag = "Yes";
+            treeNode76.Text = "Built-in IR LED";
+            treeNode77.Name = "nbLocalStorage";
+            treeNode77.Tag = "Yes";
+            treeNode77.Text = "Local Storage";
+            treeNode78.Name = "nbDigitalInput/Output";
+            treeNode78.Tag = "Yes";
+            treeNode78.Text = "Digital Input/Output";
+            treeNode79.Name = "nbCMOS";
+            treeNode79.Tag = "PoE";
+            treeNode79.Text = "PoE";
+            treeNode80.Name = "nbCCD";
+            treeNode80.Tag = "DC 12V";
+            treeNode80.Text = "DC 12V";
+            treeNode81.Name = "nbSensorType";
+            treeNode81.Tag = "Power";
+            treeNode81.Text = "Power";
             tvxxxxCamera.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes1"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes2"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes3"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes4"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes5"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes6"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes7"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes8"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes9"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes10"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes11"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("tvxxxxCamera.Nodes12")))});
+            treeNode52,
+            treeNode58,
+            treeNode62,
+            treeNode68,
+            treeNode71,
+            treeNode72,
+            treeNode73,
+            treeNode74,
+            treeNode75,
+            treeNode76,
+            treeNode77,
+            treeNode78,
+            treeNode81});
             tvxxxxCamera.PathSeparator = ",";
             tvxxxxCamera.AfterCheck += new System.Windows.Forms.TreeViewEventHandler(tvCamera_AfterCheck);
             // 

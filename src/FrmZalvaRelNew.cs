@@ -27,7 +27,7 @@ namespace WindowsFormsApplication1
                 //change all properties of controls on the form by language and object name and without exception
                 Language.Apply(this, "en");
                 //change main product image by language
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header.jpg");
                 //以下語言部分原先用字典實作,語言檔會儲存在一個字典檔,讀字典檔的值來說明語言的對應值,做為翻譯來用,
                 //但測試大檔時載入很慢,因此改成以判斷是否為相同字串的方式來對應相同語言的文字,已改善載入速度
                 //自行建置字典檔問題還有使用字典裝入大檔,查詢效能很差
@@ -543,7 +543,7 @@ namespace WindowsFormsApplication1
                 Language.Apply(this, "de");
                 // Image.FromFile throws if the file is missing under FormImages, and that stops
                 // the handler before the trees, the reset and the save.
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_de.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_de.jpg");
                 foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Deutsch
@@ -1028,7 +1028,7 @@ namespace WindowsFormsApplication1
             if (cobSelectLanguage.Text == "日本語")
             {
                 Language.Apply(this, "ja");
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_ja.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_ja.jpg");
                 foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Japanese
@@ -1514,7 +1514,7 @@ namespace WindowsFormsApplication1
             if (cobSelectLanguage.Text == "Português")
             {
                 Language.Apply(this, "pt");
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_pt.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_pt.jpg");
                 foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Portuguese
@@ -1999,7 +1999,7 @@ namespace WindowsFormsApplication1
             if (cobSelectLanguage.Text == "Español")
             {
                 Language.Apply(this, "es");
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_es.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_es.jpg");
                 foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Spanish
@@ -2484,7 +2484,7 @@ namespace WindowsFormsApplication1
             if (cobSelectLanguage.Text == "Italiano")
             {
                 Language.Apply(this, "it");
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_it.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_it.jpg");
                 foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Italian
@@ -2970,7 +2970,7 @@ namespace WindowsFormsApplication1
             if (cobSelectLanguage.Text == "繁體中文")
             {
                 //將Main Image換成該語言之Image
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_tw.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_tw.jpg");
                 // The culture name is "zh-TW", which is region-qualified, unlike the two-letter
                 // names in most branches.
                 Language.Apply(this, "zh-TW");
@@ -3460,7 +3460,7 @@ namespace WindowsFormsApplication1
             if (cobSelectLanguage.Text == "简体中文")
             {
                 //將Main Image換成該語言之Image
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_cn.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_cn.jpg");
                 // The culture name is "zh-CN", and the image is again loaded before Apply.
                 Language.Apply(this, "zh-CN");
                 #region  Simplified Chinese
@@ -3949,7 +3949,7 @@ namespace WindowsFormsApplication1
             if (cobSelectLanguage.Text == "ภาษาไทย")
             {
                 //將Main Image換成該語言之Image
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_th.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_th.jpg");
                 Language.Apply(this, "th");
                 #region Thai
                 foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
@@ -4437,7 +4437,7 @@ namespace WindowsFormsApplication1
             if (cobSelectLanguage.Text == "Tiếng Việt")
             {
                 Language.Apply(this, "vi");
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_vi.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_vi.jpg");
                 foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Vietnamese
@@ -4922,7 +4922,7 @@ namespace WindowsFormsApplication1
             if (cobSelectLanguage.Text == "français")
             {
                 //將Main Image換成該語言之Image
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_fr.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_fr.jpg");
                 Language.Apply(this, "fr");
                 foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
                 {
@@ -5409,7 +5409,7 @@ namespace WindowsFormsApplication1
             {
                 //將Main Image換成該語言之Image
                 Language.Apply(this, "ru");
-                pbHhead.Image = Image.FromFile(Application.StartupPath + "\\FormImages\\header_ru.jpg");
+                pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_ru.jpg");
                 foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Russian
