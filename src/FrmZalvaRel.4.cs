@@ -795,9 +795,9 @@ namespace WindowsFormsApplication1
                     // for the parent.
                     EncoderDecoderisFisrtIn = false;
                     bool hasCheckd = false;
-                    // A leaf has no children, so this loop body never runs and the parent's check
-                    // state is left unchanged here.
-                    foreach (TreeNode Tn in e.Node.Nodes)
+                    // The parent stays checked while at least one of its options is checked; WDR
+                    // has no parent, and its own empty Nodes leave the loop out.
+                    foreach (TreeNode Tn in (e.Node.Parent ?? e.Node).Nodes)
                     {
                         if (Tn.Checked)
                         {

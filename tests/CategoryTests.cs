@@ -16,7 +16,9 @@ namespace ProductSelector.Tests
                 Assert.False(form.Find<Panel>("palCanmera").Visible);
                 Assert.Empty(form.Models());
 
-                form.Node("tvvvvEncoderDecoder", "Encoder/Decoder", "Decoder").Checked = true;
+                TreeNode decoder = form.Node("tvvvvEncoderDecoder", "Encoder/Decoder", "Decoder");
+                decoder.Checked = true;
+                Assert.True(decoder.Parent.Checked);
                 Assert.Equal(new[] { "DEC-0101", "DEC-0401" }, form.Models());
                 form.Node("tvvvvEncoderDecoder", "Power", "AC 100-240V").Checked = true;
                 Assert.Equal(new[] { "DEC-0401" }, form.Models());

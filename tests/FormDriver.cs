@@ -28,7 +28,7 @@ namespace ProductSelector.Tests
             Environment.CurrentDirectory = AppDomain.CurrentDomain.BaseDirectory;
             // Mono takes Application.StartupPath from the process's first argument, here the test
             // host: it is pointed at the program, whose pictures lie beside it.
-            mono_runtime_set_main_args(1, new[] { new Uri(typeof(FrmZalvaRel).Assembly.CodeBase).LocalPath });
+            mono_runtime_set_main_args(1, new[] { typeof(FrmZalvaRel).Assembly.Location });
             foreach (SettingsProperty property in Settings.Properties)
             {
                 Settings[property.Name] = property.DefaultValue;
