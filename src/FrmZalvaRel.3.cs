@@ -442,26 +442,12 @@ namespace WindowsFormsApplication1
 
         private void CameraTypeDataSelect()
         {
-            if (CameraTypeValueCondition.Count != 0)
-            {
-                CameraDataSelect("Product Type", "Value in (" + string.Join(",", CameraTypeValueCondition.Select(v => "?")) + ")", CameraTypeValueCondition, SelectCameraType);
-            }
-            else
-            {
-                SelectCameraType.Clear();
-            }
+            CameraDataSelect(CameraTypeValueCondition, "Product Type", "Value in (" + string.Join(",", CameraTypeValueCondition.Select(v => "?")) + ")", CameraTypeValueCondition, SelectCameraType);
         }
 
         private void ResolutionDataSelect()
         {
-            if (ResolutionValueCondition.Count != 0)
-            {
-                CameraDataSelect("Resolution", "Value in (" + string.Join(",", ResolutionValueCondition.Select(v => "?")) + ")", ResolutionValueCondition, SelectResolution);
-            }
-            else
-            {
-                SelectResolution.Clear();
-            }
+            CameraDataSelect(ResolutionValueCondition, "Resolution", "Value in (" + string.Join(",", ResolutionValueCondition.Select(v => "?")) + ")", ResolutionValueCondition, SelectResolution);
         }
 
         /// <summary>
@@ -469,26 +455,12 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void CompressionDataSelect()
         {
-            if (CompressionValueCondition.Count != 0)
-            {
-                CameraDataSelect("Compression", "(" + string.Join(" or ", CompressionValueCondition.Select(v => "Value LIKE ?")) + ")", CompressionValueCondition.Select(v => "%" + v + "%").ToList(), SelectCompression);
-            }
-            else
-            {
-                SelectCompression.Clear();
-            }
+            CameraDataSelect(CompressionValueCondition, "Compression", "(" + string.Join(" or ", CompressionValueCondition.Select(v => "Value LIKE ?")) + ")", CompressionValueCondition.Select(v => "%" + v + "%"), SelectCompression);
         }
 
         private void InOutDoorDataSelect()
         {
-            if (InOutDoorValueCondition.Count != 0)
-            {
-                CameraDataSelect("Indoor/Outdoor", "Value in (" + string.Join(",", InOutDoorValueCondition.Select(v => "?")) + ")", InOutDoorValueCondition, SelectInOutDoor);
-            }
-            else
-            {
-                SelectInOutDoor.Clear();
-            }
+            CameraDataSelect(InOutDoorValueCondition, "Indoor/Outdoor", "Value in (" + string.Join(",", InOutDoorValueCondition.Select(v => "?")) + ")", InOutDoorValueCondition, SelectInOutDoor);
         }
 
         /// <summary>
@@ -496,36 +468,26 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void DayNightDataSelect()
         {
-            if (DayNightValueCondition.Count != 0)
-            {
-                CameraDataSelect("Day/Night", "Value <> 'No'", new List<string>(), SelectDayNight);
-            }
-            else
-            {
-                SelectDayNight.Clear();
-            }
+            CameraDataSelect(DayNightValueCondition, "Day/Night", "Value <> 'No'", new string[0], SelectDayNight);
         }
 
         private void WDRDataSelect()
         {
-            if (WDRValueCondition.Count != 0)
-            {
-                CameraDataSelect("Wide Dynamic Range", "Value <> 'No'", new List<string>(), SelectWDR);
-            }
-            else
-            {
-                SelectWDR.Clear();
-            }
+            CameraDataSelect(WDRValueCondition, "Wide Dynamic Range", "Value <> 'No'", new string[0], SelectWDR);
         }
 
         /// <summary>
-        /// Refills select with the cameras whose Level3 row passes valueFilter; values are bound, in
-        /// order, to the ? marks of valueFilter.
+        /// Refills select with the cameras whose Level3 row passes valueFilter, with values bound in
+        /// order to its ? marks; it is left empty while nothing of the group is ticked.
         /// </summary>
-        private void CameraDataSelect(string level3, string valueFilter, List<string> values, List<Model> select)
+        private void CameraDataSelect(List<string> condition, string level3, string valueFilter, IEnumerable<string> values, List<Model> select)
         {
-            string strQty = "SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND AttributeBelongTo = 'Camera' AND Level3 = ? AND " + valueFilter;
             select.Clear();
+            if (condition.Count == 0)
+            {
+                return;
+            }
+            string strQty = "SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND AttributeBelongTo = 'Camera' AND Level3 = ? AND " + valueFilter;
             using (OleDbConnection conn = new OleDbConnection(strConn))
             {
                 OleDbCommand comm = new OleDbCommand(strQty, conn);
