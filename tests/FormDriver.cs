@@ -55,7 +55,7 @@ namespace ProductSelector.Tests
             FrmZalvaRel form = new FrmZalvaRel();
             // Mono leaves a disposed control bound to its data source: the bindings go with the
             // window, so that only the window under test follows the settings.
-            List<Control> bound = new[] { "cobSelectLanguage", "txtChangeLanguage", "txtCount" }.Select(n => (Control)form.Find<Control>(n)).ToList();
+            List<Control> bound = new[] { "cobSelectLanguage", "txtChangeLanguage", "txtCount" }.Select(n => form.Find<Control>(n)).ToList();
             form.Disposed += (sender, e) => bound.ForEach(c => c.DataBindings.Clear());
             form.Show();
             Application.DoEvents();
