@@ -21,8 +21,9 @@ namespace WindowsFormsApplication1
             ucSelectConditionBar ucs = ((Button)sender).Parent as ucSelectConditionBar;
             this.flpSelectOption.Controls.Remove(ucs);
 
-            // Only the second level of the camera tree is searched, so a condition bar whose Tag
-            // matches a top-level node or a deeper node is never unchecked here.
+            // A top-level option without children is found by its bar's label; the options of the
+            // second level are found by their Tag below.
+            UncheckTopLevelOption(tvxxxxCamera, ucs);
             for (int i = 0; i < tvxxxxCamera.Nodes.Count; i++)
             {
                 foreach (TreeNode tn in tvxxxxCamera.Nodes[i].Nodes)
@@ -84,6 +85,21 @@ namespace WindowsFormsApplication1
                             LocalStorageValueCondition.Remove(ucs.Tag.ToString());
                         }
                     }
+                }
+            }
+        }
+        /// <summary>
+        /// Unticks the top-level option without children whose bar was clicked, so that the tree's
+        /// AfterCheck takes its value away and rebinds. Its bar reads "[Text] Text"; the Tag alone
+        /// does not tell the camera options apart, since they all carry "Yes".
+        /// </summary>
+        private void UncheckTopLevelOption(TreeView tree, ucSelectConditionBar ucs)
+        {
+            foreach (TreeNode tn in tree.Nodes)
+            {
+                if (tn.Nodes.Count == 0 && ucs.SelectCondition == string.Format("[{0}] {1}", tn.Text, tn.Text))
+                {
+                    tn.Checked = false;
                 }
             }
         }
@@ -690,8 +706,7 @@ namespace WindowsFormsApplication1
                                 {
                                     Button btn = con as Button;
                                     // The remove button of each bar is wired to the
-                                    // encoder/decoder remover, which searches only the second
-                                    // level of that tree.
+                                    // encoder/decoder remover, which unticks the node again.
                                     btn.Click += new EventHandler(btnSelectOptionEncoderDecoder_Click);
                                 }
                             }
@@ -941,13 +956,14 @@ namespace WindowsFormsApplication1
         #region
         /// <summary>
         /// Removes one encoder/decoder condition when its bar's button is clicked: the bar goes
-        /// first, then the matching second-level node is unchecked and its value is dropped from
-        /// the list of its category.
+        /// first, then the matching node (a top-level option such as WDR, or a second-level one)
+        /// is unchecked and its value is dropped from the list of its category.
         /// </summary>
         private void btnSelectOptionEncoderDecoder_Click(object sender, EventArgs e)
         {
             ucSelectConditionBar ucs = ((Button)sender).Parent as ucSelectConditionBar;
             this.flpSelectOption.Controls.Remove(ucs);
+            UncheckTopLevelOption(tvvvvEncoderDecoder, ucs);
 
             for (int i = 0; i < tvvvvEncoderDecoder.Nodes.Count; i++)
             {
