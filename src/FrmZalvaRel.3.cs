@@ -20,11 +20,11 @@ namespace WindowsFormsApplication1
             if (AudioValueCondition.Count != 0)
             {
                 string strQty = "SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND AttributeBelongTo = 'Camera' AND Level3 = 'Audio' AND Value<>'' ";
-                string strQtyFilter = string.Format(" and Value");
-                // The Value filter is completed only when the single selection is "Yes".
+                string strQtyFilter = string.Empty;
+                // The Value filter is added only when the single selection is "Yes".
                 if (AudioValueCondition.Count == 1 && AudioValueCondition[0] == "Yes")
                 {
-                    strQtyFilter += string.Format(" <> 'NO'");
+                    strQtyFilter += string.Format(" and Value <> 'NO'");
                 }
                 strQty += strQtyFilter;
                 // Cleared before the reader fills it, so results from the previous selection never

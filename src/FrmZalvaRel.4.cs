@@ -145,15 +145,14 @@ namespace WindowsFormsApplication1
             products.Add(AnalogOutputSelect);
             // The smallest list is chosen as the candidate set, so every common model is tested
             // once per candidate instead of once per row in the longest list.
-            int a = 100;
+            int a = int.MaxValue;
             List<Model> minProducts = new List<Model>();
             List<Model> common = new List<Model>();
 
             foreach (List<Model> li in products)
             {
-                // Only lists shorter than 100 can become the candidate set; if every active result
-                // has 100 or more models, minProducts stays empty and no product is shown even
-                // when all criteria agree.
+                // The first list always becomes the candidate set, and any shorter list after it
+                // takes its place, however many models each holds.
                 if (li.Count < a)
                 {
                     a = li.Count;
@@ -547,24 +546,24 @@ namespace WindowsFormsApplication1
         #region 宽动态查询
 
         /// <summary>
-        /// The ticked WDR values are inserted as text into the SQL here, not bound as parameters;
-        /// index 16 is the end of " and Value like ".
+        /// The ticked WDR values are bound as parameters, one "Value like ?" each; index 6 is the
+        /// ")" of " and ()".
         /// </summary>
         private void EncoderWDRDataSelect()
         {
             if (EncoderWDRValueCondition.Count != 0)  //编解码器选择器内有项目
             {
                 string SqlStr = @"SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND AttributeBelongTo IN ('Video Encoder','Video Decoder') AND Level3 = 'Wide Dynamic Range' ";
-                string sqlsubstr = @" and Value like ";
+                string sqlsubstr = @" and ()";
                 for (int i = 0; i < EncoderWDRValueCondition.Count; i++)
                 {
                     if (i == 0)
                     {
-                        sqlsubstr = sqlsubstr.Insert(16, String.Format("{0}", EncoderWDRValueCondition[i].ToString()));
+                        sqlsubstr = sqlsubstr.Insert(6, "Value like ?");
                     }
                     else
                     {
-                        sqlsubstr = sqlsubstr.Insert(16, String.Format("'{0}',", EncoderWDRValueCondition[i].ToString()));
+                        sqlsubstr = sqlsubstr.Insert(6, "Value like ? or ");
                     }
                 }
                 SqlStr = SqlStr + sqlsubstr;
@@ -572,6 +571,10 @@ namespace WindowsFormsApplication1
                 using (OleDbConnection conn = new OleDbConnection(strConn))
                 {
                     OleDbCommand co = new OleDbCommand(SqlStr, conn);
+                    for (int i = 0; i < EncoderWDRValueCondition.Count; i++)
+                    {
+                        co.Parameters.AddWithValue("?", EncoderWDRValueCondition[i].ToString());
+                    }
                     conn.Open();
                     OleDbDataReader dr = co.ExecuteReader();
                     while (dr.Read())

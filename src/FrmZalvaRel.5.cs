@@ -36,9 +36,9 @@ namespace WindowsFormsApplication1
             if (SynchronizedPlaybackValueCondition.Count != 0) { lis.Add(SynchronizedPlaybackSelect); }
             // The smallest participating list becomes the base list, because a model must be in
             // every list to survive. For example, with list sizes 12, 5 and 8, the five-model list
-            // is the base. The starting value of 100 means that only a list shorter than 100 can
-            // become the base.
-            int temporary = 100;
+            // is the base. The starting value of int.MaxValue means that the first list always
+            // becomes the base, however many models it holds.
+            int temporary = int.MaxValue;
             List<Model> BaseLis = new List<Model>();
             List<Model> result = new List<Model>();
             foreach (var item in lis)
@@ -740,9 +740,9 @@ namespace WindowsFormsApplication1
             VideoSynchronizedPlaybackDataSelect();
             if (VideoMaximumChannelsValueCondition.Count != 0) { lis.Add(VideoMaximumChannelsSelect); }
             if (VideoSynchronizedPlaybackValueCondition.Count != 0) { lis.Add(VideoSynchronizedPlaybackSelect); }
-            // The smallest participating list is used as the base. As above, only a list shorter
-            // than 100 can become the base.
-            int temporary = 100;
+            // The smallest participating list is used as the base. As above, the first list
+            // always becomes the base.
+            int temporary = int.MaxValue;
             List<Model> BaseLis = new List<Model>();
             List<Model> result = new List<Model>();
             foreach (var item in lis)

@@ -90,7 +90,8 @@ namespace WindowsFormsApplication1
                         // occurrence and does nothing when the value is absent.
                         foreach (TreeNode n in e.Node.Nodes)
                         {
-                            foreach (Control c in this.flpSelectOption.Controls)
+                            // A copy of the controls is walked, so that a removal skips no bar.
+                            foreach (Control c in new System.Collections.ArrayList(this.flpSelectOption.Controls))
                             {
                                 if (c is Test_Products_Selector.ucSelectConditionBar)
                                 {
@@ -98,8 +99,6 @@ namespace WindowsFormsApplication1
                                     temp = c as Test_Products_Selector.ucSelectConditionBar;
                                     if (temp.Tag.ToString() == n.Tag.ToString())
                                     {
-                                        // The control collection is changed while it is being
-                                        // enumerated.
                                         this.flpSelectOption.Controls.Remove(c);
                                     }
                                 }
@@ -167,9 +166,9 @@ namespace WindowsFormsApplication1
                     //--移除選擇結果Flowlayoutpanel項目
                     else if (!e.Node.Checked)
                     {
-                        // Removes every bar whose Tag equals this option's Tag, and drops one
-                        // matching entry from each value list.
-                        foreach (Control c in this.flpSelectOption.Controls)
+                        // Removes every bar whose Tag equals this option's Tag, walking a copy of
+                        // the controls, and drops one matching entry from each value list.
+                        foreach (Control c in new System.Collections.ArrayList(this.flpSelectOption.Controls))
                         {
                             if (c is Test_Products_Selector.ucSelectConditionBar)
                             {

@@ -444,7 +444,7 @@ namespace WindowsFormsApplication1
             treeNode36.Tag = "Audio";
             treeNode36.Text = "Audio";
             treeNode37.Name = "nbWDR";
-            treeNode37.Tag = "'Yes'";
+            treeNode37.Tag = "Yes";
             treeNode37.Text = "WDR";
             treeNode38.Name = "nb16";
             treeNode38.Tag = "16";

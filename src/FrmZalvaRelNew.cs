@@ -5230,7 +5230,7 @@ namespace WindowsFormsApplication1
                             if (Audio_tree.ToolTipText == "2-Way")
                             {
                                 //翻譯
-                                Audio_tree.Text = "Entrée/ Sortie";
+                                Audio_tree.Text = "Bidirectionnel";
                             }
                             if (Audio_tree.ToolTipText == "No")
                             {

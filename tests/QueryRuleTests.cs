@@ -1,4 +1,7 @@
+using System;
+using System.IO;
 using System.Windows.Forms;
+using Mono.Data.Sqlite;
 using Xunit;
 
 namespace ProductSelector.Tests
@@ -40,6 +43,43 @@ namespace ProductSelector.Tests
                 // LIKE '%4%' finds 64 as well as 4.
                 form.Node("tvwwRecorder", "Synchronized Playback", "4").Checked = true;
                 Assert.Equal(new[] { "NVR-H004", "NVR-H064", "NVR-S064" }, form.Models());
+            }
+        }
+
+        [Fact]
+        public void EncodersRecordersAndSoftwareShowTheirMatchesWhenAGroupFindsAHundredOrMore()
+        {
+            using (var form = FormDriver.Start())
+            {
+                // A copy of the data, with a hundred more models of each kind, where the program
+                // reads it.
+                string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+                Directory.CreateDirectory(folder);
+                File.Copy("ProductDB.mdb", Path.Combine(folder, "ProductDB.mdb"));
+                using (var conn = new SqliteConnection("Data Source=" + Path.Combine(folder, "ProductDB.mdb")))
+                {
+                    conn.Open();
+                    new SqliteCommand("WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 100) "
+                        + "INSERT INTO ProductDB SELECT k.Prefix || i, 'MSO', 'Selection Guide', k.Belong, k.Level3, k.Value FROM n, "
+                        + "(SELECT 'ENC-9' AS Prefix, 'Video Encoder' AS Belong, 'Power Source' AS Level3, 'DC 12V' AS Value "
+                        + "UNION ALL SELECT 'NVR-9', 'Standalone NVR', 'Product Type', 'Standalone NVR' "
+                        + "UNION ALL SELECT 'CMS-9', 'CMS', 'Maximum Number of Cameras', 'Unlimited') k", conn).ExecuteNonQuery();
+                }
+                Environment.CurrentDirectory = folder;
+                var count = form.Find<Label>("labResults");
+
+                form.Find<Button>("btnEncoderDecoder").PerformClick();
+                form.Node("tvvvvEncoderDecoder", "Power", "DC 12V").Checked = true;
+                Assert.Equal("103", count.Text);
+
+                form.Find<Button>("btnRecorder").PerformClick();
+                form.Node("tvwwRecorder", "Recorder Type", "Standalone NVR").Checked = true;
+                Assert.Equal("102", count.Text);
+
+                form.Find<Button>("btnVideoManagement").PerformClick();
+                form.Node("twwVideoManagement", "Maximum Channels", "Unlimited").Checked = true;
+                Assert.Equal("101", count.Text);
+                Directory.Delete(folder, true);
             }
         }
     }
