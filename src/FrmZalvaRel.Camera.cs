@@ -343,7 +343,7 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void VanalDataSelect()
+        private void VandalDataSelect()
         {
             if (VandalValueCondition.Count != 0)
             {
@@ -525,7 +525,7 @@ namespace WindowsFormsApplication1
             BuiltInIRLEDDataSelect();
             SensorTypeDataSelect();
             LensDataSelect();
-            VanalDataSelect();
+            VandalDataSelect();
             LocalStorageDataSelect();
             DigitalInputOutputDataSelect();
             List<List<string>> conditions = new List<List<string>> { CameraTypeValueCondition, ResolutionValueCondition, CompressionValueCondition, InOutDoorValueCondition, DayNightValueCondition, WDRValueCondition, AudioValueCondition, BuiltInIRLEDValueCondition, SensorTypeValueConditon, LensValueCondition, VandalValueCondition, LocalStorageValueCondition, DigitalInputOutputValueCondition };
@@ -605,17 +605,17 @@ namespace WindowsFormsApplication1
         private void tvCamera_AfterCheck(object sender, TreeViewEventArgs e)
         {
             bool isParent = e.Node.Nodes.Count > 0;
-            // Setting Checked inside this handler raises AfterCheck again. isFisrtIn is cleared
+            // Setting Checked inside this handler raises AfterCheck again. isFirstIn is cleared
             // around those writes so the nested events return without acting, and it is reset
             // afterwards so the next user click is handled.
-            if (isFisrtIn)
+            if (isFirstIn)
             {
                 if (isParent)
                 {
                     // The flag stays false through the whole parent branch. Children checked here
                     // do not add their own bars or conditions, because this loop adds them all in
                     // one pass.
-                    isFisrtIn = false;                    
+                    isFirstIn = false;                    
                     foreach (TreeNode tempNode in e.Node.Nodes)
                     {
                         // Cascades the parent's state to every child before the bars are built
@@ -771,7 +771,7 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    isFisrtIn = true;
+                    isFirstIn = true;
                     // Rebinds once, after every child has been processed, rather than once per
                     // child.
                     ProductCameraBind();
@@ -781,7 +781,7 @@ namespace WindowsFormsApplication1
                     // Updating the parent raises a nested AfterCheck on a node with children. The
                     // flag is false here, so that nested event does not cascade back down to the
                     // siblings.
-                    isFisrtIn = false;
+                    isFirstIn = false;
                     bool isHaveChecked = false;
                     // A top-level node with no children has no parent to update.
                     if (e.Node.Parent != null)
@@ -794,7 +794,7 @@ namespace WindowsFormsApplication1
                         }
                         e.Node.Parent.Checked = isHaveChecked;
                     }
-                    isFisrtIn = true;
+                    isFirstIn = true;
                     if (e.Node.Checked)
                     {
                         ucSelectConditionBar tempuc = new ucSelectConditionBar();

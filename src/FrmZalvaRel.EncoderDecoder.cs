@@ -121,7 +121,7 @@ namespace WindowsFormsApplication1
             EncoderCompressionDataSelect();
             ChannelDataSelect();
             PowerDataSelect();
-            EnicderAudioDataSelect();
+            EncoderAudioDataSelect();
             EncoderWDRDataSelect();
             AnalogInputDataSelect();
             AnalogOutputDataSelect();
@@ -135,8 +135,8 @@ namespace WindowsFormsApplication1
             products.Add(ChannelSelect);
             if (PowerValueCondition.Count != 0)
             products.Add(PowerSelect);
-            if (EnicderAudioValueCondition.Count != 0)
-            products.Add(EnicderAudioSelect);
+            if (EncoderAudioValueCondition.Count != 0)
+            products.Add(EncoderAudioSelect);
             if (EncoderWDRValueCondition.Count != 0)
             products.Add(EncoderWDRSelect);
             if (AnalogInputValueCondition.Count != 0)
@@ -499,13 +499,13 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// Audio values are matched by substring, the same way as compression.
         /// </summary>
-        private void EnicderAudioDataSelect()
+        private void EncoderAudioDataSelect()
         {
-            if (EnicderAudioValueCondition.Count != 0)  //编解码器选择器内有项目
+            if (EncoderAudioValueCondition.Count != 0)  //编解码器选择器内有项目
             {
                 string SqlStr = @"SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND AttributeBelongTo IN ('Video Encoder','Video Decoder') AND Level3 = 'Audio' ";
                 string sqlsubstr = @" and ()";
-                for (int i = 0; i < EnicderAudioValueCondition.Count; i++)
+                for (int i = 0; i < EncoderAudioValueCondition.Count; i++)
                 {
                     if (i == 0)
                     {
@@ -517,13 +517,13 @@ namespace WindowsFormsApplication1
                     }
                 }
                 SqlStr = SqlStr + sqlsubstr;
-                EnicderAudioSelect.Clear();
+                EncoderAudioSelect.Clear();
                 using (OleDbConnection conn = new OleDbConnection(strConn))
                 {
                     OleDbCommand co = new OleDbCommand(SqlStr, conn);
-                    for (int i = 0; i < EnicderAudioValueCondition.Count; i++)
+                    for (int i = 0; i < EncoderAudioValueCondition.Count; i++)
                     {
-                        co.Parameters.AddWithValue("?", "%" + EnicderAudioValueCondition[i].ToString() + "%");
+                        co.Parameters.AddWithValue("?", "%" + EncoderAudioValueCondition[i].ToString() + "%");
                     }
                     conn.Open();
                     OleDbDataReader dr = co.ExecuteReader();
@@ -532,14 +532,14 @@ namespace WindowsFormsApplication1
                         Model model = new Model();
                         model.Name = dr["ModelDisplayName2"].ToString();
                         model.ImageSource = Application.StartupPath + "/ProductsImage/" + dr["ModelDisplayName2"].ToString() + ".jpg";
-                        EnicderAudioSelect.Add(model);
+                        EncoderAudioSelect.Add(model);
 
                     }
                 }
             }
             else
             {
-                EnicderAudioSelect.Clear();
+                EncoderAudioSelect.Clear();
             }
         }
         #endregion
@@ -683,13 +683,13 @@ namespace WindowsFormsApplication1
             bool Haschilden = e.Node.Nodes.Count > 0 ? true : false;
             // The flag stops re-entry: changing Checked on other nodes inside this handler raises
             // AfterCheck again, and those nested calls must not add bars or rebind.
-            if (EncoderDecoderisFisrtIn)
+            if (EncoderDecoderisFirstIn)
             {
                 if (Haschilden)
                 {
                     // Cleared before the children are changed, so their own AfterCheck events
                     // reach the else branch and do nothing.
-                    EncoderDecoderisFisrtIn = false;
+                    EncoderDecoderisFirstIn = false;
                     foreach (TreeNode Tn in e.Node.Nodes)
                     {
                         Tn.Checked = e.Node.Checked;
@@ -732,7 +732,7 @@ namespace WindowsFormsApplication1
                             }
                             if (tn.Parent.ToolTipText == "Audio")
                             {
-                                EnicderAudioValueCondition.Add(tn.Tag.ToString());
+                                EncoderAudioValueCondition.Add(tn.Tag.ToString());
                             }
                             if (tn.Parent.ToolTipText == "WDR")
                             {
@@ -784,7 +784,7 @@ namespace WindowsFormsApplication1
                             }
                             if (tn.Parent.ToolTipText == "Audio")
                             {
-                                EnicderAudioValueCondition.Remove(tn.Tag.ToString());
+                                EncoderAudioValueCondition.Remove(tn.Tag.ToString());
                             }
                             if (tn.Parent.ToolTipText == "WDR")
                             {
@@ -803,7 +803,7 @@ namespace WindowsFormsApplication1
 
                     // The flag is restored before the rebind so later user clicks are handled
                     // again.
-                    EncoderDecoderisFisrtIn = true;
+                    EncoderDecoderisFirstIn = true;
                     ProductEncoderDecoderBind();
                 }
                 else if (!Haschilden)
@@ -811,19 +811,19 @@ namespace WindowsFormsApplication1
 
                     // Cleared so that setting the parent's Checked below does not run this handler
                     // for the parent.
-                    EncoderDecoderisFisrtIn = false;
-                    bool hasCheckd = false;
+                    EncoderDecoderisFirstIn = false;
+                    bool hasChecked = false;
                     // The parent stays checked while at least one of its options is checked; WDR
                     // has no parent, and its own empty Nodes leave the loop out.
                     foreach (TreeNode Tn in (e.Node.Parent ?? e.Node).Nodes)
                     {
                         if (Tn.Checked)
                         {
-                            hasCheckd = true;
+                            hasChecked = true;
                         }
-                        e.Node.Parent.Checked = hasCheckd;
+                        e.Node.Parent.Checked = hasChecked;
                     }
-                    EncoderDecoderisFisrtIn = true;
+                    EncoderDecoderisFirstIn = true;
                     if (e.Node.Checked)
                     {
                         ucSelectConditionBar uc = new ucSelectConditionBar();
@@ -875,7 +875,7 @@ namespace WindowsFormsApplication1
                             }
                             if (e.Node.Parent.ToolTipText == "Audio")
                             {
-                                EnicderAudioValueCondition.Add(e.Node.Tag.ToString());
+                                EncoderAudioValueCondition.Add(e.Node.Tag.ToString());
                             }
                             if (e.Node.Parent.ToolTipText == "Analog Input")
                             {
@@ -925,7 +925,7 @@ namespace WindowsFormsApplication1
                             }
                             if (e.Node.Parent.ToolTipText == "Audio")
                             {
-                                EnicderAudioValueCondition.Remove(e.Node.Tag.ToString());
+                                EncoderAudioValueCondition.Remove(e.Node.Tag.ToString());
                             }
                             if (e.Node.Parent.ToolTipText == "Analog Input")
                             {
@@ -945,7 +945,7 @@ namespace WindowsFormsApplication1
                     ProductEncoderDecoderBind();
                 }
             }
-            else if (!EncoderDecoderisFisrtIn)
+            else if (!EncoderDecoderisFirstIn)
             {
                 // Nested events raised for category nodes while the flag is cleared are ignored;
                 // nested leaf events fall through and also do nothing.
@@ -996,7 +996,7 @@ namespace WindowsFormsApplication1
                         }
                         if (tn.Parent.ToolTipText == "Audio")
                         {
-                            EnicderAudioValueCondition.Remove(ucs.Tag.ToString());
+                            EncoderAudioValueCondition.Remove(ucs.Tag.ToString());
                         }
                         // A leaf marked WDR under a top-level node still has that top-level parent
                         // here, so this test depends on the parent's ToolTipText, not the leaf's.

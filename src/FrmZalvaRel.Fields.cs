@@ -56,7 +56,7 @@ namespace WindowsFormsApplication1
         /// Starts true so the first pass through the camera filters can be told apart from later
         /// passes; the encoder and recorder sections keep their own flags.
         /// </summary>
-        private bool isFisrtIn = true;
+        private bool isFirstIn = true;
 
         /// <summary>
         /// Builds the scroll area first, then fills the language list before restoring the saved
@@ -101,7 +101,7 @@ namespace WindowsFormsApplication1
         private List<string> EncoderCompressionValueCondition = new List<string>();
         private List<string> ChannelValueCondition = new List<string>();
         private List<string> PowerValueCondition = new List<string>();
-        private List<string> EnicderAudioValueCondition = new List<string>();
+        private List<string> EncoderAudioValueCondition = new List<string>();
         private List<string> EncoderWDRValueCondition = new List<string>();
         private List<string> AnalogInputValueCondition = new List<string>();
         private List<string> AnalogOutputValueCondition = new List<string>();
@@ -109,15 +109,15 @@ namespace WindowsFormsApplication1
         private List<Model> EncoderCompressionSelect = new List<Model>();
         private List<Model> ChannelSelect = new List<Model>();
         private List<Model> PowerSelect = new List<Model>();
-        private List<Model> EnicderAudioSelect = new List<Model>();
+        private List<Model> EncoderAudioSelect = new List<Model>();
         private List<Model> EncoderWDRSelect = new List<Model>();
         private List<Model> AnalogInputSelect = new List<Model>();
         private List<Model> AnalogOutputSelect = new List<Model>();
-        private bool EncoderDecoderisFisrtIn = true;
+        private bool EncoderDecoderisFirstIn = true;
         #endregion Encoder/Decoder
 
         #region Recorder
-        private List<string> RecorderTypeValueComdition = new List<string>();
+        private List<string> RecorderTypeValueCondition = new List<string>();
         private List<string> FreeChannelsValueCondition = new List<string>();
         private List<string> MaximumChannelsValueCondition = new List<string>();
         private List<string> SynchronizedPlaybackValueCondition = new List<string>();
@@ -125,7 +125,7 @@ namespace WindowsFormsApplication1
         private List<Model> FreeChannelsSelect = new List<Model>();
         private List<Model> MaximumChannelsSelect = new List<Model>();
         private List<Model> SynchronizedPlaybackSelect = new List<Model>();
-        private bool RecorderisFisrtIn = true;
+        private bool RecorderisFirstIn = true;
         #endregion Recorder
 
         #region Video Management Software
@@ -139,7 +139,7 @@ namespace WindowsFormsApplication1
         /// <summary>
         /// The name of the language chosen last, as the language box shows it.
         /// </summary>
-        private string ZalvaRelLangule;
+        private string ZalvaRelLanguage;
 
         private void pbClose_Click(object sender, EventArgs e)
         {

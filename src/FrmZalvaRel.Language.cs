@@ -31,20 +31,20 @@ namespace WindowsFormsApplication1
                 //以下語言部分原先用字典實作,語言檔會儲存在一個字典檔,讀字典檔的值來說明語言的對應值,做為翻譯來用,
                 //但測試大檔時載入很慢,因此改成以判斷是否為相同字串的方式來對應相同語言的文字,已改善載入速度
                 //自行建置字典檔問題還有使用字典裝入大檔,查詢效能很差
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
                     #region English
                     // ToolTipText is the fixed English key for a node, and Text is only what is
                     // displayed. Matching on the key lets a switch start from whatever language is
                     // showing now, so a node whose tooltip is changed is silently skipped in every
                     // language.
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "Camera Type";
+                        MainCamera_tree.Text = "Camera Type";
                         // Only the direct children of a matched top-level node are visited, so a
                         // node nested deeper keeps its old Text.
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -85,11 +85,11 @@ namespace WindowsFormsApplication1
                     }
                     // The checks are separate ifs rather than else-if, so every one is tested for
                     // each node; a node matches at most one because the keys differ.
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Resolution";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Resolution";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -118,11 +118,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Compression";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Compression";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -141,11 +141,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Lens";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Lens";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -176,11 +176,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Indoor/Outdoor";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Indoor/Outdoor";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -196,46 +196,46 @@ namespace WindowsFormsApplication1
                     }
                     // These top-level nodes have no child loop here, so any children they hold
                     // keep their current Text in every language.
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Day/Night";
+                        MainCamera_tree.Text = "Day/Night";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "WDR";
+                        MainCamera_tree.Text = "WDR";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Vandal proof";
+                        MainCamera_tree.Text = "Vandal proof";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Audio";
+                        MainCamera_tree.Text = "Audio";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Built-in IR LED";
+                        MainCamera_tree.Text = "Built-in IR LED";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Local Storage";
+                        MainCamera_tree.Text = "Local Storage";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Digital Input/Output";
+                        MainCamera_tree.Text = "Digital Input/Output";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Power";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Power";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -544,14 +544,14 @@ namespace WindowsFormsApplication1
                 // Image.FromFile throws if the file is missing under FormImages, and that stops
                 // the handler before the trees, the reset and the save.
                 pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_de.jpg");
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Deutsch
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "Kamera Typus";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Kamera Typus";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -590,11 +590,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Auflösung";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Auflösung";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -623,11 +623,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Komprimierung";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Komprimierung";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -646,11 +646,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Objektiv";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Objektiv";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -679,11 +679,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Indoor/Outdoor";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Indoor/Outdoor";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -697,46 +697,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Tag / Nacht";
+                        MainCamera_tree.Text = "Tag / Nacht";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "WDR";
+                        MainCamera_tree.Text = "WDR";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Vandalismusbeständig";
+                        MainCamera_tree.Text = "Vandalismusbeständig";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Audio";
+                        MainCamera_tree.Text = "Audio";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Integrierte IR-LED";
+                        MainCamera_tree.Text = "Integrierte IR-LED";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Lokalen Speicher";
+                        MainCamera_tree.Text = "Lokalen Speicher";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Digital Ein- / Ausgang";
+                        MainCamera_tree.Text = "Digital Ein- / Ausgang";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Power";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Power";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -1029,14 +1029,14 @@ namespace WindowsFormsApplication1
             {
                 Language.Apply(this, "ja");
                 pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_ja.jpg");
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Japanese
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "カメラタイプ";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "カメラタイプ";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -1075,11 +1075,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "解像度";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "解像度";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -1108,11 +1108,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "圧縮";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "圧縮";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -1131,11 +1131,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "レンズ";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "レンズ";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -1164,11 +1164,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "屋内/屋外";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "屋内/屋外";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -1182,46 +1182,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "デイ/ナイト";
+                        MainCamera_tree.Text = "デイ/ナイト";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "WDR";
+                        MainCamera_tree.Text = "WDR";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "バンダルプルーフ";
+                        MainCamera_tree.Text = "バンダルプルーフ";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "音声";
+                        MainCamera_tree.Text = "音声";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "赤外線内蔵";
+                        MainCamera_tree.Text = "赤外線内蔵";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "ローカルストレージ";
+                        MainCamera_tree.Text = "ローカルストレージ";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "デジタル入力/出力";
+                        MainCamera_tree.Text = "デジタル入力/出力";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "電源";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "電源";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -1515,14 +1515,14 @@ namespace WindowsFormsApplication1
             {
                 Language.Apply(this, "pt");
                 pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_pt.jpg");
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Portuguese
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "Tipo de câmera";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Tipo de câmera";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -1561,11 +1561,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Resolução";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Resolução";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -1594,11 +1594,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Compressão";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Compressão";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -1617,11 +1617,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Lentes";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Lentes";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -1650,11 +1650,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Interior/ Exterior";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Interior/ Exterior";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -1668,46 +1668,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Dia/Noite";
+                        MainCamera_tree.Text = "Dia/Noite";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "WDR";
+                        MainCamera_tree.Text = "WDR";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Anti-vandalismo";
+                        MainCamera_tree.Text = "Anti-vandalismo";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Áudio";
+                        MainCamera_tree.Text = "Áudio";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "LED Infravermelho Embutido";
+                        MainCamera_tree.Text = "LED Infravermelho Embutido";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Armazenamento Local";
+                        MainCamera_tree.Text = "Armazenamento Local";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Entrada/Saída Digital";
+                        MainCamera_tree.Text = "Entrada/Saída Digital";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Alimentação";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Alimentação";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -2000,14 +2000,14 @@ namespace WindowsFormsApplication1
             {
                 Language.Apply(this, "es");
                 pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_es.jpg");
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Spanish
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "Tipo de cámara";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Tipo de cámara";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -2046,11 +2046,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Resolución";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Resolución";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -2079,11 +2079,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Compresión";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Compresión";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -2102,11 +2102,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Lentes";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Lentes";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -2135,11 +2135,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Interior/ Exterior";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Interior/ Exterior";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -2153,46 +2153,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Dia/Noche";
+                        MainCamera_tree.Text = "Dia/Noche";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "WDR";
+                        MainCamera_tree.Text = "WDR";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Anti-vandálico";
+                        MainCamera_tree.Text = "Anti-vandálico";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Áudio";
+                        MainCamera_tree.Text = "Áudio";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "LED Infrarrojo incluido";
+                        MainCamera_tree.Text = "LED Infrarrojo incluido";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Almacenamiento local";
+                        MainCamera_tree.Text = "Almacenamiento local";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Entrada/Salida Digital";
+                        MainCamera_tree.Text = "Entrada/Salida Digital";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Energía";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Energía";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -2485,14 +2485,14 @@ namespace WindowsFormsApplication1
             {
                 Language.Apply(this, "it");
                 pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_it.jpg");
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Italian
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "Tipo Camera";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Tipo Camera";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -2531,11 +2531,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Risoluzione";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Risoluzione";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -2564,11 +2564,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Compressione";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Compressione";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -2587,11 +2587,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Lente";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Lente";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -2620,11 +2620,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Da Interno / Da Esterno";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Da Interno / Da Esterno";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -2638,46 +2638,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Giorno/Notte";
+                        MainCamera_tree.Text = "Giorno/Notte";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "WDR";
+                        MainCamera_tree.Text = "WDR";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Antivandalica";
+                        MainCamera_tree.Text = "Antivandalica";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Audio";
+                        MainCamera_tree.Text = "Audio";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "LED Infrarosso pre montato";
+                        MainCamera_tree.Text = "LED Infrarosso pre montato";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Archiviazione Locale";
+                        MainCamera_tree.Text = "Archiviazione Locale";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Input/Output Digitale";
+                        MainCamera_tree.Text = "Input/Output Digitale";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Alimentazione";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Alimentazione";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -2976,13 +2976,13 @@ namespace WindowsFormsApplication1
                 Language.Apply(this, "zh-TW");
                 #region  traditional Chinese
 
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "攝影機類型";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "攝影機類型";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -3022,11 +3022,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "解析度";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "解析度";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -3055,11 +3055,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "壓縮格式";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "壓縮格式";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -3078,11 +3078,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "鏡頭";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "鏡頭";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -3111,11 +3111,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "室內/室外";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "室內/室外";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -3129,46 +3129,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "日夜切換功能";
+                        MainCamera_tree.Text = "日夜切換功能";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "寬動態功能(WDR)";
+                        MainCamera_tree.Text = "寬動態功能(WDR)";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "防暴功能";
+                        MainCamera_tree.Text = "防暴功能";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "語音功能";
+                        MainCamera_tree.Text = "語音功能";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "內建紅外線LED燈";
+                        MainCamera_tree.Text = "內建紅外線LED燈";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "本機儲存功能( 內建記憶卡插槽)";
+                        MainCamera_tree.Text = "本機儲存功能( 內建記憶卡插槽)";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "數位訊號輸入/輸出";
+                        MainCamera_tree.Text = "數位訊號輸入/輸出";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "電源";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "電源";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -3464,13 +3464,13 @@ namespace WindowsFormsApplication1
                 // The culture name is "zh-CN", and the image is again loaded before Apply.
                 Language.Apply(this, "zh-CN");
                 #region  Simplified Chinese
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "摄像机类型";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "摄像机类型";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -3510,11 +3510,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "分辨率";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "分辨率";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -3543,11 +3543,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "压缩模式";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "压缩模式";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -3566,11 +3566,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "镜头";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "镜头";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -3599,11 +3599,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "室內/室外";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "室內/室外";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -3617,46 +3617,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "日夜功能";
+                        MainCamera_tree.Text = "日夜功能";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "宽动态范围";
+                        MainCamera_tree.Text = "宽动态范围";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "防暴型";
+                        MainCamera_tree.Text = "防暴型";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "音频";
+                        MainCamera_tree.Text = "音频";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "内置红外灯";
+                        MainCamera_tree.Text = "内置红外灯";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "本地存储";
+                        MainCamera_tree.Text = "本地存储";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "数字输入/输出";
+                        MainCamera_tree.Text = "数字输入/输出";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "电源";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "电源";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -3952,13 +3952,13 @@ namespace WindowsFormsApplication1
                 pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_th.jpg");
                 Language.Apply(this, "th");
                 #region Thai
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "ประเภทกล้อง";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "ประเภทกล้อง";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -3998,11 +3998,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "ความละเอียดภาพ";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "ความละเอียดภาพ";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -4031,11 +4031,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "การบีบอัดไฟล์ภาพ";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "การบีบอัดไฟล์ภาพ";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -4054,11 +4054,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "เลนส์";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "เลนส์";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -4087,11 +4087,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "ภายในอาคาร/ภายนอกอาคาร";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "ภายในอาคาร/ภายนอกอาคาร";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -4105,46 +4105,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "โหมดภาพกลางวัน/กลางคืน";
+                        MainCamera_tree.Text = "โหมดภาพกลางวัน/กลางคืน";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "ระบบถ่ายภาพย้อนแสง";
+                        MainCamera_tree.Text = "ระบบถ่ายภาพย้อนแสง";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "ทนการทุบทำลาย";
+                        MainCamera_tree.Text = "ทนการทุบทำลาย";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "สัญญาณเสียง";
+                        MainCamera_tree.Text = "สัญญาณเสียง";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "หลอดอินฟาเรด";
+                        MainCamera_tree.Text = "หลอดอินฟาเรด";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "บันทึกภาพลงบน Local Storage";
+                        MainCamera_tree.Text = "บันทึกภาพลงบน Local Storage";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "ดิจิตัล อินพุต/เอาท์พุต";
+                        MainCamera_tree.Text = "ดิจิตัล อินพุต/เอาท์พุต";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "แหล่งจ่ายไฟ";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "แหล่งจ่ายไฟ";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -4438,14 +4438,14 @@ namespace WindowsFormsApplication1
             {
                 Language.Apply(this, "vi");
                 pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_vi.jpg");
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Vietnamese
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "Loại camera";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Loại camera";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -4484,11 +4484,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Độ phân giải";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Độ phân giải";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -4517,11 +4517,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Chuẩn nén";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Chuẩn nén";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -4540,11 +4540,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Ống kính";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Ống kính";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -4573,11 +4573,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Trong nhà/Ngoài trời";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Trong nhà/Ngoài trời";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -4591,46 +4591,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Ngày/đêm";
+                        MainCamera_tree.Text = "Ngày/đêm";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "WDR chụp ngược sáng";
+                        MainCamera_tree.Text = "WDR chụp ngược sáng";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Chống phá đập";
+                        MainCamera_tree.Text = "Chống phá đập";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Âm thanh";
+                        MainCamera_tree.Text = "Âm thanh";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Đèn hồng ngoại";
+                        MainCamera_tree.Text = "Đèn hồng ngoại";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Thẻ nhớ";
+                        MainCamera_tree.Text = "Thẻ nhớ";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Cổng DI/DO";
+                        MainCamera_tree.Text = "Cổng DI/DO";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Nguồn";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Nguồn";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -4924,14 +4924,14 @@ namespace WindowsFormsApplication1
                 //將Main Image換成該語言之Image
                 pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_fr.jpg");
                 Language.Apply(this, "fr");
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
                     #region French
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "Type de caméra";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Type de caméra";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -4970,11 +4970,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Résolution";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Résolution";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -5003,11 +5003,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Compression";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Compression";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -5026,11 +5026,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Objectif";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Objectif";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -5059,11 +5059,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Intérieur/ Extérieur";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Intérieur/ Extérieur";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -5077,46 +5077,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Jour/ Nuit";
+                        MainCamera_tree.Text = "Jour/ Nuit";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Contre-jour WDR";
+                        MainCamera_tree.Text = "Contre-jour WDR";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Anti-Vandal";
+                        MainCamera_tree.Text = "Anti-Vandal";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Audio";
+                        MainCamera_tree.Text = "Audio";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "LED Infrarouge intégré";
+                        MainCamera_tree.Text = "LED Infrarouge intégré";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Stockage local";
+                        MainCamera_tree.Text = "Stockage local";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Entrée/ Sortie";
+                        MainCamera_tree.Text = "Entrée/ Sortie";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Alimentation";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Alimentation";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -5410,14 +5410,14 @@ namespace WindowsFormsApplication1
                 //將Main Image換成該語言之Image
                 Language.Apply(this, "ru");
                 pbHhead.Image = Image.FromFile(Application.StartupPath + "/FormImages/header_ru.jpg");
-                foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+                foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
                 {
                     #region Russian
-                    if (MainCanera_tree.ToolTipText == "Camera Type")
+                    if (MainCamera_tree.ToolTipText == "Camera Type")
                     {
                         //設定語言的翻譯
-                        MainCanera_tree.Text = "Тип Камеры";
-                        foreach (TreeNode CameraType_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Тип Камеры";
+                        foreach (TreeNode CameraType_tree in MainCamera_tree.Nodes)
                         {
                             if (CameraType_tree.ToolTipText == "Cube")
                             {
@@ -5456,11 +5456,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Resolution")
+                    if (MainCamera_tree.ToolTipText == "Resolution")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Разрешение";
-                        foreach (TreeNode Resolution_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Разрешение";
+                        foreach (TreeNode Resolution_tree in MainCamera_tree.Nodes)
                         {
                             if (Resolution_tree.ToolTipText == "1 Megapixel")
                             {
@@ -5489,11 +5489,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Compression")
+                    if (MainCamera_tree.ToolTipText == "Compression")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Формат сжатия";
-                        foreach (TreeNode Compression_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Формат сжатия";
+                        foreach (TreeNode Compression_tree in MainCamera_tree.Nodes)
                         {
                             if (Compression_tree.ToolTipText == "H.264")
                             {
@@ -5512,11 +5512,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Lens")
+                    if (MainCamera_tree.ToolTipText == "Lens")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Объектив";
-                        foreach (TreeNode Lens_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Объектив";
+                        foreach (TreeNode Lens_tree in MainCamera_tree.Nodes)
                         {
                             if (Lens_tree.ToolTipText == "Fixed")
                             {
@@ -5545,11 +5545,11 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Indoor/Outdoor")
+                    if (MainCamera_tree.ToolTipText == "Indoor/Outdoor")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Внутренняя／Наружная";
-                        foreach (TreeNode Indoor_Outdoor_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Внутренняя／Наружная";
+                        foreach (TreeNode Indoor_Outdoor_tree in MainCamera_tree.Nodes)
                         {
                             if (Indoor_Outdoor_tree.ToolTipText == "Outdoor")
                             {
@@ -5563,46 +5563,46 @@ namespace WindowsFormsApplication1
                             }
                         }
                     }
-                    if (MainCanera_tree.ToolTipText == "Day/Night")
+                    if (MainCamera_tree.ToolTipText == "Day/Night")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "день／ночь";
+                        MainCamera_tree.Text = "день／ночь";
                     }
-                    if (MainCanera_tree.ToolTipText == "WDR")
+                    if (MainCamera_tree.ToolTipText == "WDR")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Широкий Динамический Диапазон ";
+                        MainCamera_tree.Text = "Широкий Динамический Диапазон ";
                     }
-                    if (MainCanera_tree.ToolTipText == "Vandal")
+                    if (MainCamera_tree.ToolTipText == "Vandal")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Антивандальный корпус";
+                        MainCamera_tree.Text = "Антивандальный корпус";
                     }
-                    if (MainCanera_tree.ToolTipText == "Audio")
+                    if (MainCamera_tree.ToolTipText == "Audio")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Звук";
+                        MainCamera_tree.Text = "Звук";
                     }
-                    if (MainCanera_tree.ToolTipText == "Built-in IR LED")
+                    if (MainCamera_tree.ToolTipText == "Built-in IR LED")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "с ИК-подсветкой";
+                        MainCamera_tree.Text = "с ИК-подсветкой";
                     }
-                    if (MainCanera_tree.ToolTipText == "Local Storage")
+                    if (MainCamera_tree.ToolTipText == "Local Storage")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Локальное хранение";
+                        MainCamera_tree.Text = "Локальное хранение";
                     }
-                    if (MainCanera_tree.ToolTipText == "Digital Input/Output")
+                    if (MainCamera_tree.ToolTipText == "Digital Input/Output")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Цифровой вход-вывод";
+                        MainCamera_tree.Text = "Цифровой вход-вывод";
                     }
-                    if (MainCanera_tree.ToolTipText == "Power")
+                    if (MainCamera_tree.ToolTipText == "Power")
                     {
                         //翻譯
-                        MainCanera_tree.Text = "Электропитание";
-                        foreach (TreeNode Power_tree in MainCanera_tree.Nodes)
+                        MainCamera_tree.Text = "Электропитание";
+                        foreach (TreeNode Power_tree in MainCamera_tree.Nodes)
                         {
                             if (Power_tree.ToolTipText == "PoE")
                             {
@@ -5901,30 +5901,30 @@ namespace WindowsFormsApplication1
             {
                 // Russian and Thai open the camera tree through their own routine, not the default
                 // one.
-                bigCanera_tree_open();
+                bigCamera_tree_open();
             }
             else if (cobSelectLanguage.Text == "Português" || cobSelectLanguage.Text == "Español")
             {
                 //13 Jan 2016 修正português 和Español 國家問題，讓他取消4 Megapixel 勾選
-                forSpainAndPotagal_Canera_tree_open();
+                forSpainAndPortugal_Camera_tree_open();
             }
 
             else
             {
                 // Any other text, including text that matched no branch above, falls back to the
                 // default opening routine.
-                Canera_tree_open();
+                Camera_tree_open();
             }
             //將主類型箭頭勾選
-            foreach (TreeNode MainCanera_tree in tvxxxxCamera.Nodes)
+            foreach (TreeNode MainCamera_tree in tvxxxxCamera.Nodes)
             {
                 // This runs after the open routine, so the Camera Type node ends up checked
                 // whichever routine was used.
-                if (MainCanera_tree.ToolTipText == "Camera Type")
+                if (MainCamera_tree.ToolTipText == "Camera Type")
                 {
                     // Setting Checked raises the TreeView's BeforeCheck and AfterCheck events, so
                     // any check handlers run from here as well.
-                    MainCanera_tree.Checked = true;
+                    MainCamera_tree.Checked = true;
                 }
             }
 
@@ -5934,7 +5934,7 @@ namespace WindowsFormsApplication1
             //將txtChangeLanguage的值儲存起來
             Properties.Settings.Default.Save();
             //只是設定語言紀錄FRM關閉時是否介面是零件樣本確認表產生的頁面或是PTZ產品比較網頁
-            ZalvaRelLangule = txtChangeLanguage.Text;
+            ZalvaRelLanguage = txtChangeLanguage.Text;
         }
         #endregion
     }

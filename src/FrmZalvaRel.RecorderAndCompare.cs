@@ -30,7 +30,7 @@ namespace WindowsFormsApplication1
             SynchronizedPlaybackDataSelect();
             // Only groups with at least one ticked value take part. An untouched group therefore
             // does not filter anything out.
-            if (RecorderTypeValueComdition.Count != 0) { lis.Add(RecorderTypeSelect); }
+            if (RecorderTypeValueCondition.Count != 0) { lis.Add(RecorderTypeSelect); }
             if (FreeChannelsValueCondition.Count != 0) { lis.Add(FreeChannelsSelect); }
             if (MaximumChannelsValueCondition.Count != 0) { lis.Add(MaximumChannelsSelect); }
             if (SynchronizedPlaybackValueCondition.Count != 0) { lis.Add(SynchronizedPlaybackSelect); }
@@ -139,14 +139,14 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void RecorderTypeDataSelect()
         {
-            if (this.RecorderTypeValueComdition.Count != 0)
+            if (this.RecorderTypeValueCondition.Count != 0)
             {
                 string sql = "SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' and Level3='Product Type'";
                 // Index 15 of this string is its closing ")". Each loop pass inserts just before
                 // it, so placeholders build up inside the parentheses. For three values the clause
                 // becomes " and Value in (?,?,?)".
                 string sql1 = " and Value in ()";
-                for (int i = 0; i < this.RecorderTypeValueComdition.Count; i++)
+                for (int i = 0; i < this.RecorderTypeValueCondition.Count; i++)
                 {
                     if (i == 0)
                     {
@@ -169,7 +169,7 @@ namespace WindowsFormsApplication1
                     // OleDb binds "?" placeholders by position, not by name. The parameter name is
                     // therefore irrelevant, but the number of parameters must equal the number of
                     // placeholders, and they must be in the same order.
-                    foreach (string value in this.RecorderTypeValueComdition)
+                    foreach (string value in this.RecorderTypeValueCondition)
                     {
                         cmd.Parameters.AddWithValue("@Value", value);
                     }
@@ -338,21 +338,21 @@ namespace WindowsFormsApplication1
 
         /// <summary>
         /// Keeps the tree, the condition bars and the four condition lists in step. Setting Checked
-        /// on a node inside this handler raises AfterCheck again. RecorderisFisrtIn is cleared for
+        /// on a node inside this handler raises AfterCheck again. RecorderisFirstIn is cleared for
         /// the duration, so those nested events fall through without doing anything.
         /// </summary>
         private void tvRecorder_AfterCheck(object sender, TreeViewEventArgs e)
         {
             bool isParent = e.Node.Nodes.Count > 0;
             #region Recorder modulation of product categories
-            if (RecorderisFisrtIn)
+            if (RecorderisFirstIn)
             {
                 // A parent node has children. Ticking or unticking it applies the same state to
                 // all of its children, and the children's bars and values are handled here in one
                 // pass.
                 if (isParent)
                 {
-                    RecorderisFisrtIn = false;
+                    RecorderisFirstIn = false;
                     foreach (TreeNode item in e.Node.Nodes)
                     {
                         item.Checked = e.Node.Checked;
@@ -379,7 +379,7 @@ namespace WindowsFormsApplication1
                             // The parent's ToolTipText, not its visible Text, decides which
                             // condition list receives the value. This keeps the routing
                             // independent of the display language.
-                            if (item.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueComdition.Add(item.Tag.ToString()); }
+                            if (item.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueCondition.Add(item.Tag.ToString()); }
                             if (item.Parent.ToolTipText == "Free Channels") { FreeChannelsValueCondition.Add(item.Tag.ToString()); }
                             if (item.Parent.ToolTipText == "Maximum Channels") { MaximumChannelsValueCondition.Add(item.Tag.ToString()); }
                             if (item.Parent.ToolTipText == "Synchronized Playback") { SynchronizedPlaybackValueCondition.Add(item.Tag.ToString()); }
@@ -401,7 +401,7 @@ namespace WindowsFormsApplication1
                                     }
                                 }
                             }
-                            if (item.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueComdition.Remove(item.Tag.ToString()); }
+                            if (item.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueCondition.Remove(item.Tag.ToString()); }
                             if (item.Parent.ToolTipText == "Free Channels") { FreeChannelsValueCondition.Remove(item.Tag.ToString()); }
                             if (item.Parent.ToolTipText == "Maximum Channels") { MaximumChannelsValueCondition.Remove(item.Tag.ToString()); }
                             if (item.Parent.ToolTipText == "Synchronized Playback") { SynchronizedPlaybackValueCondition.Remove(item.Tag.ToString()); }
@@ -409,7 +409,7 @@ namespace WindowsFormsApplication1
                     }
                     // The flag is restored before rebinding, so that later user clicks are handled
                     // again.
-                    RecorderisFisrtIn = true;
+                    RecorderisFirstIn = true;
                     ProductRecorderBind();
                 }
                 else
@@ -417,14 +417,14 @@ namespace WindowsFormsApplication1
                     // A child node was toggled. The parent stays checked while at least one
                     // sibling is checked. The parent's state is changed while the flag is cleared,
                     // so that it does not cascade back down to the children.
-                    RecorderisFisrtIn = false;
+                    RecorderisFirstIn = false;
                     bool isTrue = false;
                     foreach (TreeNode item in e.Node.Parent.Nodes)
                     {
                         if (item.Checked) { isTrue = true; }
                     }
                     e.Node.Parent.Checked = isTrue;
-                    RecorderisFisrtIn = true;
+                    RecorderisFirstIn = true;
                     if (e.Node.Checked)
                     {
                         ucSelectConditionBar bar = new ucSelectConditionBar();
@@ -439,7 +439,7 @@ namespace WindowsFormsApplication1
                         }
                         bar.Tag = e.Node.Tag.ToString();
                         this.flpSelectOption.Controls.Add(bar);
-                        if (e.Node.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueComdition.Add(e.Node.Tag.ToString()); }
+                        if (e.Node.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueCondition.Add(e.Node.Tag.ToString()); }
                         if (e.Node.Parent.ToolTipText == "Free Channels") { FreeChannelsValueCondition.Add(e.Node.Tag.ToString()); }
                         if (e.Node.Parent.ToolTipText == "Maximum Channels") { MaximumChannelsValueCondition.Add(e.Node.Tag.ToString()); }
                         if (e.Node.Parent.ToolTipText == "Synchronized Playback") { SynchronizedPlaybackValueCondition.Add(e.Node.Tag.ToString()); }
@@ -457,7 +457,7 @@ namespace WindowsFormsApplication1
                                 }
                             }
                         }
-                        if (e.Node.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueComdition.Remove(e.Node.Tag.ToString()); }
+                        if (e.Node.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueCondition.Remove(e.Node.Tag.ToString()); }
                         if (e.Node.Parent.ToolTipText == "Free Channels") { FreeChannelsValueCondition.Remove(e.Node.Tag.ToString()); }
                         if (e.Node.Parent.ToolTipText == "Maximum Channels") { MaximumChannelsValueCondition.Remove(e.Node.Tag.ToString()); }
                         if (e.Node.Parent.ToolTipText == "Synchronized Playback") { SynchronizedPlaybackValueCondition.Remove(e.Node.Tag.ToString()); }
@@ -487,7 +487,7 @@ namespace WindowsFormsApplication1
                     if (bar.Tag.ToString() == item.Tag.ToString())
                     {
                         item.Checked = false;
-                        if (item.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueComdition.Remove(bar.Tag.ToString()); }
+                        if (item.Parent.ToolTipText == "Recorder Type") { RecorderTypeValueCondition.Remove(bar.Tag.ToString()); }
                         if (item.Parent.ToolTipText == "Free Channels") { FreeChannelsValueCondition.Remove(bar.Tag.ToString()); }
                         if (item.Parent.ToolTipText == "Maximum Channels") { MaximumChannelsValueCondition.Remove(bar.Tag.ToString()); }
                         if (item.Parent.ToolTipText == "Synchronized Playback") { SynchronizedPlaybackValueCondition.Remove(bar.Tag.ToString()); }
@@ -634,7 +634,7 @@ namespace WindowsFormsApplication1
             frmCompare.Show();
         }
         #endregion
-        #region Video Management Software datasouce find
+        #region Video Management Software datasource find
 
         /// <summary>
         /// Same pattern as the recorder queries, but limited to the 'CMS' attribute group.

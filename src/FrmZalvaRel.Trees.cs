@@ -15,7 +15,7 @@ namespace WindowsFormsApplication1
         /// node has none. Each checked child adds one removable condition bar to flpSelectOption,
         /// tagged with the child's Tag string. When the child's parent ToolTipText is "Maximum
         /// Channels" or "Synchronized Playback", the child's Tag is also kept in the matching value
-        /// list. isFisrtIn is cleared while this handler checks or unchecks nodes itself, so the
+        /// list. isFirstIn is cleared while this handler checks or unchecks nodes itself, so the
         /// AfterCheck events those assignments raise do no work.
         /// </summary>
         private void tvVideoManagement_AfterCheck(object sender, TreeViewEventArgs e)
@@ -26,7 +26,7 @@ namespace WindowsFormsApplication1
             //--父節點
             isExpand = e.Node.Nodes.Count > 0 ? true : false;
             //--
-            if (this.isFisrtIn)
+            if (this.isFirstIn)
             {
                 //--當為父節點
                 if (isExpand)
@@ -35,7 +35,7 @@ namespace WindowsFormsApplication1
                     // raises AfterCheck again. With the flag false, those nested calls do nothing,
                     // so only this loop adds bars and list entries. The list is rebound once, at
                     // the end, instead of once per child.
-                    this.isFisrtIn = false;
+                    this.isFirstIn = false;
                     //--將子節點打勾或未打勾
                     foreach (TreeNode n in e.Node.Nodes)
                         n.Checked = e.Node.Checked;
@@ -113,7 +113,7 @@ namespace WindowsFormsApplication1
                     }
                     // Restored only after all child changes are done, so later user clicks are
                     // handled again.
-                    this.isFisrtIn = true;
+                    this.isFirstIn = true;
                     // Rebinds the product list once, after the whole category change.
                     this.ProductVideoBind();
                 }
@@ -123,7 +123,7 @@ namespace WindowsFormsApplication1
                     // Cleared because setting Parent.Checked below raises AfterCheck for the
                     // parent. Without this, the parent branch would run and re-check or uncheck
                     // every sibling.
-                    this.isFisrtIn = false;
+                    this.isFirstIn = false;
                     // The parent stays ticked while at least one child is ticked. For example,
                     // unticking the last ticked option also unticks its category.
                     bool isUp = false;
@@ -136,7 +136,7 @@ namespace WindowsFormsApplication1
                     e.Node.Parent.Checked = isUp;
                     // Restored before the bar is added, so that only the parent update is
                     // suppressed.
-                    this.isFisrtIn = true;
+                    this.isFirstIn = true;
                     //--添加選擇結果Flowlayoutpanel項目
                     if (e.Node.Checked)
                     {
@@ -192,9 +192,9 @@ namespace WindowsFormsApplication1
                 }
             }
             else
-             if (!this.isFisrtIn)
+             if (!this.isFirstIn)
             {
-                // Reached only from the nested AfterCheck calls raised while isFisrtIn is false.
+                // Reached only from the nested AfterCheck calls raised while isFirstIn is false.
                 // Both a parent and a child exit without doing any work.
                 if (isExpand)
                 {
@@ -219,7 +219,7 @@ namespace WindowsFormsApplication1
                 foreach (TreeNode n in this.twwVideoManagement.Nodes[maxCount].Nodes)
                     if (box.Tag.ToString() == n.Tag.ToString())
                     {
-                        // When isFisrtIn is true, this raises AfterCheck on a leaf. That handler
+                        // When isFirstIn is true, this raises AfterCheck on a leaf. That handler
                         // also removes the Tag from the value lists and may untick the parent. As
                         // a result, the removals just below can find the value already gone, and
                         // List.Remove then returns false and does nothing.
@@ -262,27 +262,27 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void butCamera_Click(object sender, EventArgs e)
         {
-            OpenTree(bigCanera_tree_open, forSpainAndPotagal_Canera_tree_open, Canera_tree_open);
+            OpenTree(bigCamera_tree_open, forSpainAndPortugal_Camera_tree_open, Camera_tree_open);
         }
         private void btnCameraHardware_Click(object sender, EventArgs e)
         {
-            OpenTree(bigEncoder_Decoder_tree_open, forSpainAndPotagal_Encoder_Decoder_tree_open, Encoder_Decoder_tree_open);
+            OpenTree(bigEncoder_Decoder_tree_open, forSpainAndPortugal_Encoder_Decoder_tree_open, Encoder_Decoder_tree_open);
         }
         private void btnEncoderDecoder_Click(object sender, EventArgs e)
         {
-            OpenTree(bigNVR_tree_open, forSpainAndPotagal_NVR_tree_open, NVR_tree_open);
+            OpenTree(bigNVR_tree_open, forSpainAndPortugal_NVR_tree_open, NVR_tree_open);
         }
         private void btnVideoManagement_Click(object sender, EventArgs e)
         {
             OpenTree(bigCMS_tree_open, CMS_tree_open, CMS_tree_open);
         }
-        private void OpenTree(Action bigOpen, Action forSpainAndPotagalOpen, Action open)
+        private void OpenTree(Action bigOpen, Action forSpainAndPortugalOpen, Action open)
         {
             Reset();
             if (cobSelectLanguage.Text == "Русский язык" || cobSelectLanguage.Text == "ภาษาไทย")
                 bigOpen();
             else if (cobSelectLanguage.Text == "Português" || cobSelectLanguage.Text == "Español")
-                forSpainAndPotagalOpen();
+                forSpainAndPortugalOpen();
             else
                 open();
         }
@@ -766,7 +766,7 @@ namespace WindowsFormsApplication1
         /// button, and the remaining buttons follow the panel. For example, the panel starts at 33
         /// and ends at 353, so the encoder/decoder button goes at 356.
         /// </summary>
-        private void Canera_tree_open()
+        private void Camera_tree_open()
         {
             this.palCanmera.Visible = true;
             this.palEncoderDecoder.Visible = false;
@@ -858,7 +858,7 @@ namespace WindowsFormsApplication1
         /// Large font layout. The lower buttons are 43 px tall, so the gaps widen. For example, the
         /// recorder button at 391 ends at 434, and the next button is at 440.
         /// </summary>
-        private void bigCanera_tree_open()
+        private void bigCamera_tree_open()
         {
             this.palCanmera.Visible = true;
             this.palEncoderDecoder.Visible = false;
@@ -942,7 +942,7 @@ namespace WindowsFormsApplication1
         /// button at 356 ends at 399, so the recorder button goes at 401. The recorder button then
         /// ends at 428, so the video management button goes at 431.
         /// </summary>
-        private void forSpainAndPotagal_Canera_tree_open()
+        private void forSpainAndPortugal_Camera_tree_open()
         {
             this.palCanmera.Visible = true;
             this.palEncoderDecoder.Visible = false;
@@ -969,7 +969,7 @@ namespace WindowsFormsApplication1
         /// The 43 px encoder/decoder button at 33 ends at 76. The panel starts at 78 and ends at
         /// 398, so the recorder button goes at 401.
         /// </summary>
-        private void forSpainAndPotagal_Encoder_Decoder_tree_open()
+        private void forSpainAndPortugal_Encoder_Decoder_tree_open()
         {
             this.palCanmera.Visible = false;
             this.palEncoderDecoder.Visible = true;
@@ -992,7 +992,7 @@ namespace WindowsFormsApplication1
         /// The recorder button at 78 ends at 105. The panel starts at 111 and ends at 431, where
         /// the video management button is placed.
         /// </summary>
-        private void forSpainAndPotagal_NVR_tree_open()
+        private void forSpainAndPortugal_NVR_tree_open()
         {
             this.palCanmera.Visible = false;
             this.palEncoderDecoder.Visible = false;
