@@ -113,17 +113,17 @@ namespace WindowsFormsApplication1
             }
         }
 
-        private void SensorTypeDataSelect()
+        private void CameraPowerDataSelect()
         {
-            if (SensorTypeValueConditon.Count != 0)
+            if (CameraPowerValueCondition.Count != 0)
             {
-                // The filter checks Level3 = 'Power Source', even though the list and the tree
-                // group are named for sensor type and power.
+                // The filter checks Level3 = 'Power Source', even though the tree group's node
+                // Names (nbSensorType, nbCMOS, nbCCD) are named for sensor types.
                 string strQty = "SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND AttributeBelongTo = 'Camera' AND Level3 = 'Power Source'";
                 // Index 6 is the ")" of " and ()". Two values give " and (Value LIKE ? or Value
                 // LIKE ?)".
                 string strQtyFilter = string.Format(" and ()");
-                for (int i = 0; i < SensorTypeValueConditon.Count; i++)
+                for (int i = 0; i < CameraPowerValueCondition.Count; i++)
                 {
                     if (i == 0)
                     {
@@ -134,21 +134,21 @@ namespace WindowsFormsApplication1
                         strQtyFilter = strQtyFilter.Insert(6, "Value LIKE ? or ");
                     }
                 }
-                if (SensorTypeValueConditon.Count > 0)
+                if (CameraPowerValueCondition.Count > 0)
                 {
                     strQty += strQtyFilter;
                 }                
-                if (SensorTypeValueConditon.Count != 0)
+                if (CameraPowerValueCondition.Count != 0)
                 {
-                    SelectSensorType.Clear();
+                    SelectCameraPower.Clear();
                     using (OleDbConnection conn = new OleDbConnection(strConn))
                     {
                         OleDbCommand comm = new OleDbCommand(strQty, conn);
-                        foreach (string sensorValue in SensorTypeValueConditon)
+                        foreach (string powerValue in CameraPowerValueCondition)
                         {
                             // The wildcards are added to the bound value rather than the SQL text,
                             // so each selection matches as a substring of Value.
-                            comm.Parameters.AddWithValue("?", "%" + sensorValue + "%");
+                            comm.Parameters.AddWithValue("?", "%" + powerValue + "%");
                         }
                         conn.Open();
                         OleDbDataReader reader = comm.ExecuteReader();
@@ -158,14 +158,14 @@ namespace WindowsFormsApplication1
                             Model tempModel = new Model();
                             tempModel.Name = reader["ModelDisplayName2"].ToString();
                             tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
-                            SelectSensorType.Add(tempModel);
+                            SelectCameraPower.Add(tempModel);
                         }
                     }
                 }
             }
             else
             {
-                SelectSensorType.Clear();
+                SelectCameraPower.Clear();
             }
         }
 
@@ -174,7 +174,7 @@ namespace WindowsFormsApplication1
             if (LensValueCondition.Count != 0)
             {
                 List<Model> SelectFixedFocal = new List<Model>();
-                List<Model> SelectCSLens = new List<Model>();
+                List<Model> SelectLensOption = new List<Model>();
                 List<Model> SelectZoom = new List<Model>();
                 List<List<Model>> SelectList = new List<List<Model>>();
                 List<Model> SelectCount = new List<Model>();
@@ -275,7 +275,7 @@ namespace WindowsFormsApplication1
                             Model tempModel = new Model();
                             tempModel.Name = reader["ModelDisplayName2"].ToString();
                             tempModel.ImageSource = Application.StartupPath + "/ProductsImage/" + reader["ModelDisplayName2"].ToString() + ".jpg";
-                            SelectCSLens.Add(tempModel);
+                            SelectLensOption.Add(tempModel);
                         }
                     }
                 }
@@ -301,7 +301,7 @@ namespace WindowsFormsApplication1
                 // The list order here must match the flags. Only lists whose query actually ran
                 // take part in the intersection, so an unselected group does not empty the result.
                 if (isFixed) { SelectList.Add(SelectFixedFocal); }
-                if (isNA) { SelectList.Add(SelectCSLens); }
+                if (isNA) { SelectList.Add(SelectLensOption); }
                 if (isNo) { SelectList.Add(SelectZoom); }
 
                 // Starts at int.MaxValue so the first list always becomes the candidate set. The
@@ -523,13 +523,13 @@ namespace WindowsFormsApplication1
             WDRDataSelect();
             AudioDataSelect();
             BuiltInIRLEDDataSelect();
-            SensorTypeDataSelect();
+            CameraPowerDataSelect();
             LensDataSelect();
             VandalDataSelect();
             LocalStorageDataSelect();
             DigitalInputOutputDataSelect();
-            List<List<string>> conditions = new List<List<string>> { CameraTypeValueCondition, ResolutionValueCondition, CompressionValueCondition, InOutDoorValueCondition, DayNightValueCondition, WDRValueCondition, AudioValueCondition, BuiltInIRLEDValueCondition, SensorTypeValueConditon, LensValueCondition, VandalValueCondition, LocalStorageValueCondition, DigitalInputOutputValueCondition };
-            List<List<Model>> selects = new List<List<Model>> { SelectCameraType, SelectResolution, SelectCompression, SelectInOutDoor, SelectDayNight, SelectWDR, SelectAudio, SelectBuiltInIRLED, SelectSensorType, SelectLens, SelectVandal, SelectLocalStorage, SelectDigitalInputOutput };
+            List<List<string>> conditions = new List<List<string>> { CameraTypeValueCondition, ResolutionValueCondition, CompressionValueCondition, InOutDoorValueCondition, DayNightValueCondition, WDRValueCondition, AudioValueCondition, BuiltInIRLEDValueCondition, CameraPowerValueCondition, LensValueCondition, VandalValueCondition, LocalStorageValueCondition, DigitalInputOutputValueCondition };
+            List<List<Model>> selects = new List<List<Model>> { SelectCameraType, SelectResolution, SelectCompression, SelectInOutDoor, SelectDayNight, SelectWDR, SelectAudio, SelectBuiltInIRLED, SelectCameraPower, SelectLens, SelectVandal, SelectLocalStorage, SelectDigitalInputOutput };
             List<List<Model>> products = new List<List<Model>>();
             for (int i = 0; i < conditions.Count; i++)
             {
@@ -557,7 +557,7 @@ namespace WindowsFormsApplication1
                     {
                         PictureBox picbox = con as PictureBox;
                         picbox.MouseUp += Image_MouseUp;
-                        picbox.MouseEnter += image_MouseEnter;
+                        picbox.MouseEnter += Image_MouseEnter;
                         picbox.MouseLeave += Image_MouseLeave;
                         picbox.MouseDoubleClick += CameraImage_MouseDoubleClick;
                     }
@@ -688,7 +688,7 @@ namespace WindowsFormsApplication1
                             }
                             else if (tempNode.Parent.ToolTipText == "Power")
                             {
-                                SensorTypeValueConditon.Add(tempNode.Tag.ToString());
+                                CameraPowerValueCondition.Add(tempNode.Tag.ToString());
                             }
                             else if (tempNode.Parent.ToolTipText == "Local Storage")
                             {
@@ -759,7 +759,7 @@ namespace WindowsFormsApplication1
                             }
                             else if (tempNode.Parent.ToolTipText == "Power")
                             {
-                                SensorTypeValueConditon.Remove(tempNode.Tag.ToString());
+                                CameraPowerValueCondition.Remove(tempNode.Tag.ToString());
                             }
                             else if (tempNode.Parent.ToolTipText == "Local Storage")
                             {
@@ -782,7 +782,7 @@ namespace WindowsFormsApplication1
                     // flag is false here, so that nested event does not cascade back down to the
                     // siblings.
                     isFirstIn = false;
-                    bool isHaveChecked = false;
+                    bool hasChecked = false;
                     // A top-level node with no children has no parent to update.
                     if (e.Node.Parent != null)
                     {
@@ -790,9 +790,9 @@ namespace WindowsFormsApplication1
                         {
                             // The parent stays checked while at least one sibling is checked, and
                             // is unchecked once the last one is cleared.
-                            if (tempNode.Checked) { isHaveChecked = true; }
+                            if (tempNode.Checked) { hasChecked = true; }
                         }
-                        e.Node.Parent.Checked = isHaveChecked;
+                        e.Node.Parent.Checked = hasChecked;
                     }
                     isFirstIn = true;
                     if (e.Node.Checked)
@@ -878,7 +878,7 @@ namespace WindowsFormsApplication1
                             }                            
                             else if (e.Node.Parent.ToolTipText == "Power")
                             {
-                                SensorTypeValueConditon.Add(e.Node.Tag.ToString());
+                                CameraPowerValueCondition.Add(e.Node.Tag.ToString());
                             }                            
                         }
                     }
@@ -949,7 +949,7 @@ namespace WindowsFormsApplication1
                             }                            
                             else if (e.Node.Parent.ToolTipText == "Power")
                             {
-                                SensorTypeValueConditon.Remove(e.Node.Tag.ToString());
+                                CameraPowerValueCondition.Remove(e.Node.Tag.ToString());
                             }
                         }
                     }

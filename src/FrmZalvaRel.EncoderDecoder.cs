@@ -77,8 +77,8 @@ namespace WindowsFormsApplication1
                         if (tn.ToolTipText == "Power")
                         {
                             // A node whose ToolTipText is "Power" removes from
-                            // SensorTypeValueConditon, not from a power list.
-                            SensorTypeValueConditon.Remove(ucs.Tag.ToString());
+                            // CameraPowerValueCondition.
+                            CameraPowerValueCondition.Remove(ucs.Tag.ToString());
                         }
                         if (tn.ToolTipText == "Local Storage")
                         {
@@ -145,7 +145,7 @@ namespace WindowsFormsApplication1
             products.Add(AnalogOutputSelect);
             // The smallest list is chosen as the candidate set, so every common model is tested
             // once per candidate instead of once per row in the longest list.
-            int a = int.MaxValue;
+            int minCount = int.MaxValue;
             List<Model> minProducts = new List<Model>();
             List<Model> common = new List<Model>();
 
@@ -153,9 +153,9 @@ namespace WindowsFormsApplication1
             {
                 // The first list always becomes the candidate set, and any shorter list after it
                 // takes its place, however many models each holds.
-                if (li.Count < a)
+                if (li.Count < minCount)
                 {
-                    a = li.Count;
+                    minCount = li.Count;
                     minProducts.Clear();
                     minProducts.AddRange(li);
                 }
@@ -201,7 +201,7 @@ namespace WindowsFormsApplication1
                     {
                         picbox = con as PictureBox;
                         picbox.MouseUp += new MouseEventHandler(Image_MouseUp);
-                        picbox.MouseEnter += new EventHandler(image_MouseEnter);
+                        picbox.MouseEnter += new EventHandler(Image_MouseEnter);
                         picbox.MouseLeave += new EventHandler(Image_MouseLeave);
                         // Double click on a tile is routed to the encoder/decoder handler, the
                         // same for every model shown here.
@@ -680,12 +680,12 @@ namespace WindowsFormsApplication1
         {
             // Nodes with children are category nodes and nodes without children are leaf values;
             // the two paths below treat them differently.
-            bool Haschilden = e.Node.Nodes.Count > 0 ? true : false;
+            bool isParent = e.Node.Nodes.Count > 0 ? true : false;
             // The flag stops re-entry: changing Checked on other nodes inside this handler raises
             // AfterCheck again, and those nested calls must not add bars or rebind.
             if (EncoderDecoderisFirstIn)
             {
-                if (Haschilden)
+                if (isParent)
                 {
                     // Cleared before the children are changed, so their own AfterCheck events
                     // reach the else branch and do nothing.
@@ -806,7 +806,7 @@ namespace WindowsFormsApplication1
                     EncoderDecoderisFirstIn = true;
                     ProductEncoderDecoderBind();
                 }
-                else if (!Haschilden)
+                else if (!isParent)
                 {
 
                     // Cleared so that setting the parent's Checked below does not run this handler
@@ -949,7 +949,7 @@ namespace WindowsFormsApplication1
             {
                 // Nested events raised for category nodes while the flag is cleared are ignored;
                 // nested leaf events fall through and also do nothing.
-                if (Haschilden)
+                if (isParent)
                 {
                     return;
                 }

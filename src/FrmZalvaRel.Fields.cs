@@ -34,7 +34,7 @@ namespace WindowsFormsApplication1
         private List<string> WDRValueCondition = new List<string>();
         private List<string> AudioValueCondition = new List<string>();
         private List<string> BuiltInIRLEDValueCondition = new List<string>();
-        private List<string> SensorTypeValueConditon = new List<string>();
+        private List<string> CameraPowerValueCondition = new List<string>();
         private List<string> LensValueCondition = new List<string>();
         private List<string> VandalValueCondition = new List<string>();
         private List<string> LocalStorageValueCondition = new List<string>();
@@ -47,7 +47,7 @@ namespace WindowsFormsApplication1
         private List<Model> SelectWDR = new List<Model>();
         private List<Model> SelectAudio = new List<Model>();
         private List<Model> SelectBuiltInIRLED = new List<Model>();
-        private List<Model> SelectSensorType = new List<Model>();
+        private List<Model> SelectCameraPower = new List<Model>();
         private List<Model> SelectLens = new List<Model>();
         private List<Model> SelectVandal = new List<Model>();
         private List<Model> SelectLocalStorage = new List<Model>();
@@ -59,13 +59,13 @@ namespace WindowsFormsApplication1
         private bool isFirstIn = true;
 
         /// <summary>
-        /// Builds the scroll area first, then fills the language list before restoring the saved
+        /// Gives the tree nodes their keys first, then fills the language list before restoring the saved
         /// choice, since setting Text before the items exist would find nothing to match.
         /// </summary>
         private void FrmZalvaRel_Load(object sender, EventArgs e)
         {
 
-            scrollbar();
+            SetNodeToolTips();
 
             // Items are cleared before adding so the list never holds duplicates if Load runs more
             // than once; the order here is the order shown in the box.

@@ -21,7 +21,7 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void ProductRecorderBind()
         {
-            List<List<Model>> lis = new List<List<Model>>();
+            List<List<Model>> lists = new List<List<Model>>();
             // Each query refreshes its own list before the lists are collected. Lists for groups
             // with no ticked value are emptied and then left out below.
             RecorderTypeDataSelect();
@@ -30,34 +30,34 @@ namespace WindowsFormsApplication1
             SynchronizedPlaybackDataSelect();
             // Only groups with at least one ticked value take part. An untouched group therefore
             // does not filter anything out.
-            if (RecorderTypeValueCondition.Count != 0) { lis.Add(RecorderTypeSelect); }
-            if (FreeChannelsValueCondition.Count != 0) { lis.Add(FreeChannelsSelect); }
-            if (MaximumChannelsValueCondition.Count != 0) { lis.Add(MaximumChannelsSelect); }
-            if (SynchronizedPlaybackValueCondition.Count != 0) { lis.Add(SynchronizedPlaybackSelect); }
+            if (RecorderTypeValueCondition.Count != 0) { lists.Add(RecorderTypeSelect); }
+            if (FreeChannelsValueCondition.Count != 0) { lists.Add(FreeChannelsSelect); }
+            if (MaximumChannelsValueCondition.Count != 0) { lists.Add(MaximumChannelsSelect); }
+            if (SynchronizedPlaybackValueCondition.Count != 0) { lists.Add(SynchronizedPlaybackSelect); }
             // The smallest participating list becomes the base list, because a model must be in
             // every list to survive. For example, with list sizes 12, 5 and 8, the five-model list
             // is the base. The starting value of int.MaxValue means that the first list always
             // becomes the base, however many models it holds.
-            int temporary = int.MaxValue;
-            List<Model> BaseLis = new List<Model>();
+            int minCount = int.MaxValue;
+            List<Model> BaseList = new List<Model>();
             List<Model> result = new List<Model>();
-            foreach (var item in lis)
+            foreach (var item in lists)
             {
-                if (item.Count < temporary)
+                if (item.Count < minCount)
                 {
-                    temporary = item.Count;
-                    BaseLis.Clear();
-                    BaseLis.AddRange(item);
+                    minCount = item.Count;
+                    BaseList.Clear();
+                    BaseList.AddRange(item);
                 }
             }
             // The per-model counter increases once for every list that contains a model with the
             // same name. Each query uses SELECT DISTINCT, so a name appears at most once per list.
             // With three groups, a model needs num == 3 to be kept.
             int num;
-            foreach (var item in BaseLis)
+            foreach (var item in BaseList)
             {
                 num = 0;
-                foreach (var i in lis)
+                foreach (var i in lists)
                 {
                     foreach (var y in i)
                     {
@@ -67,8 +67,8 @@ namespace WindowsFormsApplication1
                         }
                     }
                 }
-                // An empty lis leaves BaseLis empty, so result stays empty in that case.
-                if (num == lis.Count) { result.Add(item); }
+                // With no list, BaseList stays empty, and so does result.
+                if (num == lists.Count) { result.Add(item); }
             }
             // Clearing comes first so that tiles from the previous selection never mix with the
             // new ones.
@@ -87,7 +87,7 @@ namespace WindowsFormsApplication1
                     {
                         PictureBox p = temp as PictureBox;
                         p.MouseUp += Image_MouseUp;
-                        p.MouseEnter += image_MouseEnter;
+                        p.MouseEnter += Image_MouseEnter;
                         p.MouseLeave += Image_MouseLeave;
                         p.MouseDoubleClick += RecorderImage_MouseDoubleClick;
                     }
@@ -126,7 +126,7 @@ namespace WindowsFormsApplication1
             }
             // With no criteria ticked at all, the panel is left empty. This replaces the "no
             // match" note, which is added before this check.
-            if (lis.Count == 0) { flpProductLisu.Controls.Clear(); }
+            if (lists.Count == 0) { flpProductLisu.Controls.Clear(); }
             // The count shows the number of matching models, and shows 0 when nothing is ticked.
             labResults.Text = result.Count.ToString();
             
@@ -418,12 +418,12 @@ namespace WindowsFormsApplication1
                     // sibling is checked. The parent's state is changed while the flag is cleared,
                     // so that it does not cascade back down to the children.
                     RecorderisFirstIn = false;
-                    bool isTrue = false;
+                    bool hasChecked = false;
                     foreach (TreeNode item in e.Node.Parent.Nodes)
                     {
-                        if (item.Checked) { isTrue = true; }
+                        if (item.Checked) { hasChecked = true; }
                     }
-                    e.Node.Parent.Checked = isTrue;
+                    e.Node.Parent.Checked = hasChecked;
                     RecorderisFirstIn = true;
                     if (e.Node.Checked)
                     {
@@ -557,7 +557,7 @@ namespace WindowsFormsApplication1
         /// The tile around the picture frames it while the pointer is over it. (A BorderStyle
         /// change would recreate the picture's window under the pointer.)
         /// </summary>
-        private void image_MouseEnter(object sender, EventArgs e)
+        private void Image_MouseEnter(object sender, EventArgs e)
         {
             (sender as PictureBox).Parent.BackColor = Color.Silver;
         }
@@ -735,30 +735,30 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void ProductVideoBind()
         {
-            List<List<Model>> lis = new List<List<Model>>();
+            List<List<Model>> lists = new List<List<Model>>();
             VideoMaximumChannelsDataSelect();
             VideoSynchronizedPlaybackDataSelect();
-            if (VideoMaximumChannelsValueCondition.Count != 0) { lis.Add(VideoMaximumChannelsSelect); }
-            if (VideoSynchronizedPlaybackValueCondition.Count != 0) { lis.Add(VideoSynchronizedPlaybackSelect); }
+            if (VideoMaximumChannelsValueCondition.Count != 0) { lists.Add(VideoMaximumChannelsSelect); }
+            if (VideoSynchronizedPlaybackValueCondition.Count != 0) { lists.Add(VideoSynchronizedPlaybackSelect); }
             // The smallest participating list is used as the base. As above, the first list
             // always becomes the base.
-            int temporary = int.MaxValue;
-            List<Model> BaseLis = new List<Model>();
+            int minCount = int.MaxValue;
+            List<Model> BaseList = new List<Model>();
             List<Model> result = new List<Model>();
-            foreach (var item in lis)
+            foreach (var item in lists)
             {
-                if (item.Count < temporary)
+                if (item.Count < minCount)
                 {
-                    temporary = item.Count;
-                    BaseLis.Clear();
-                    BaseLis.AddRange(item);
+                    minCount = item.Count;
+                    BaseList.Clear();
+                    BaseList.AddRange(item);
                 }
             }
             int num;
-            foreach (var item in BaseLis)
+            foreach (var item in BaseList)
             {
                 num = 0;
-                foreach (var i in lis)
+                foreach (var i in lists)
                 {
                     foreach (var y in i)
                     {
@@ -768,7 +768,7 @@ namespace WindowsFormsApplication1
                         }
                     }
                 }
-                if (num == lis.Count) { result.Add(item); }
+                if (num == lists.Count) { result.Add(item); }
             }
             flpProductLisu.Controls.Clear();
             foreach (var item in result)
@@ -782,7 +782,7 @@ namespace WindowsFormsApplication1
                     {
                         PictureBox p = temp as PictureBox;
                         p.MouseUp += Image_MouseUp;
-                        p.MouseEnter += image_MouseEnter;
+                        p.MouseEnter += Image_MouseEnter;
                         p.MouseLeave += Image_MouseLeave;
                         // Software tiles are wired to the same double-click handler as recorder
                         // tiles.
@@ -820,7 +820,7 @@ namespace WindowsFormsApplication1
                 flpProductLisu.Controls.Add(pic);
             }
             // No criteria ticked: the panel is left empty rather than showing the "no match" note.
-            if (lis.Count == 0) { flpProductLisu.Controls.Clear(); }
+            if (lists.Count == 0) { flpProductLisu.Controls.Clear(); }
             labResults.Text = result.Count.ToString();
         }
         #endregion

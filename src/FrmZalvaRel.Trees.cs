@@ -22,14 +22,14 @@ namespace WindowsFormsApplication1
         {
             // True when the checked node has children, meaning it is a category parent rather than
             // an option leaf.
-            bool isExpand;//父节點是否展開
+            bool isParent;//是否為父節點
             //--父節點
-            isExpand = e.Node.Nodes.Count > 0 ? true : false;
+            isParent = e.Node.Nodes.Count > 0 ? true : false;
             //--
             if (this.isFirstIn)
             {
                 //--當為父節點
-                if (isExpand)
+                if (isParent)
                 {
                     // Cleared before the children are checked, because each n.Checked assignment
                     // raises AfterCheck again. With the flag false, those nested calls do nothing,
@@ -75,7 +75,7 @@ namespace WindowsFormsApplication1
                             if(n.Parent.ToolTipText == "Maximum Channels")
                                 this.VideoMaximumChannelsValueCondition.Add(n.Tag.ToString());
                             // The value lists are chosen by the parent's ToolTipText, not by its
-                            // Name. These tooltips are assigned in scrollbar(), so that must run
+                            // Name. These tooltips are assigned in SetNodeToolTips(), so that must run
                             // before any check, or nothing is saved.
                             if (n.Parent.ToolTipText == "Synchronized Playback")
                                 this.VideoSynchronizedPlaybackValueCondition.Add(n.Tag.ToString());
@@ -118,7 +118,7 @@ namespace WindowsFormsApplication1
                     this.ProductVideoBind();
                 }
                 //--當為子節點
-                else if (!isExpand)
+                else if (!isParent)
                 {
                     // Cleared because setting Parent.Checked below raises AfterCheck for the
                     // parent. Without this, the parent branch would run and re-check or uncheck
@@ -126,14 +126,14 @@ namespace WindowsFormsApplication1
                     this.isFirstIn = false;
                     // The parent stays ticked while at least one child is ticked. For example,
                     // unticking the last ticked option also unticks its category.
-                    bool isUp = false;
+                    bool hasChecked = false;
                     //--將父節點打勾或未打勾
                     foreach (TreeNode n in e.Node.Parent.Nodes)
                     {
                         if (n.Checked == true)
-                            isUp = true;
+                            hasChecked = true;
                     }
-                    e.Node.Parent.Checked = isUp;
+                    e.Node.Parent.Checked = hasChecked;
                     // Restored before the bar is added, so that only the parent update is
                     // suppressed.
                     this.isFirstIn = true;
@@ -196,7 +196,7 @@ namespace WindowsFormsApplication1
             {
                 // Reached only from the nested AfterCheck calls raised while isFirstIn is false.
                 // Both a parent and a child exit without doing any work.
-                if (isExpand)
+                if (isParent)
                 {
                     return;
                 }
@@ -215,8 +215,8 @@ namespace WindowsFormsApplication1
             //--移除已選擇條件
             this.flpSelectOption.Controls.Remove(box);
             //--同步更正巡覽樹打勾動作
-            for (int maxCount = 0; maxCount < this.twwVideoManagement.Nodes.Count; maxCount++)
-                foreach (TreeNode n in this.twwVideoManagement.Nodes[maxCount].Nodes)
+            for (int i = 0; i < this.twwVideoManagement.Nodes.Count; i++)
+                foreach (TreeNode n in this.twwVideoManagement.Nodes[i].Nodes)
                     if (box.Tag.ToString() == n.Tag.ToString())
                     {
                         // When isFirstIn is true, this raises AfterCheck on a leaf. That handler
@@ -264,11 +264,11 @@ namespace WindowsFormsApplication1
         {
             OpenTree(bigCamera_tree_open, forSpainAndPortugal_Camera_tree_open, Camera_tree_open);
         }
-        private void btnCameraHardware_Click(object sender, EventArgs e)
+        private void btnEncoderDecoder_Click(object sender, EventArgs e)
         {
             OpenTree(bigEncoder_Decoder_tree_open, forSpainAndPortugal_Encoder_Decoder_tree_open, Encoder_Decoder_tree_open);
         }
-        private void btnEncoderDecoder_Click(object sender, EventArgs e)
+        private void btnRecorder_Click(object sender, EventArgs e)
         {
             OpenTree(bigNVR_tree_open, forSpainAndPortugal_NVR_tree_open, NVR_tree_open);
         }
@@ -291,7 +291,7 @@ namespace WindowsFormsApplication1
         /// AfterCheck logic reads the parent ToolTipText, so the text given here has to stay equal
         /// to the strings compared there.
         /// </summary>
-        private void scrollbar()
+        private void SetNodeToolTips()
         {
             #region ZalvaRel Camera ---------------銳利
             foreach (TreeNode _TreeNode in tvxxxxCamera.Nodes)

@@ -484,7 +484,7 @@ namespace WindowsFormsApplication1
             resources.ApplyResources(btnRecorder, "btnRecorder");
             btnRecorder.Name = "btnRecorder";
             btnRecorder.UseVisualStyleBackColor = true;
-            btnRecorder.Click += new System.EventHandler(btnEncoderDecoder_Click);
+            btnRecorder.Click += new System.EventHandler(btnRecorder_Click);
             // 
             // palCanmera
             // 
@@ -632,7 +632,7 @@ namespace WindowsFormsApplication1
             resources.ApplyResources(btnEncoderDecoder, "btnEncoderDecoder");
             btnEncoderDecoder.Name = "btnEncoderDecoder";
             btnEncoderDecoder.UseVisualStyleBackColor = true;
-            btnEncoderDecoder.Click += new System.EventHandler(btnCameraHardware_Click);
+            btnEncoderDecoder.Click += new System.EventHandler(btnEncoderDecoder_Click);
             // 
             // butCamera
             // 
