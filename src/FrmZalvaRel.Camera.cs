@@ -24,7 +24,7 @@ namespace WindowsFormsApplication1
                 // The Value filter is added only when the single selection is "Yes".
                 if (AudioValueCondition.Count == 1 && AudioValueCondition[0] == "Yes")
                 {
-                    strQtyFilter += string.Format(" and Value <> 'NO'");
+                    strQtyFilter += " and Value <> 'NO'";
                 }
                 strQty += strQtyFilter;
                 // Cleared before the reader fills it, so results from the previous selection never
@@ -60,7 +60,7 @@ namespace WindowsFormsApplication1
                 string strQty = "SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND AttributeBelongTo = 'Camera' AND Level3 = 'IR LED' ";
                 // Index 15 is the ")" of " and Value in ()". Each pass inserts just before it, so
                 // one value gives "in (?)" and two give "in (?,?)".
-                string strQtyFilter = string.Format(" and Value in ()");
+                string strQtyFilter = " and Value in ()";
                 for (int i = 0; i < BuiltInIRLEDValueCondition.Count; i++)
                 {
                     if (i == 0)
@@ -122,7 +122,7 @@ namespace WindowsFormsApplication1
                 string strQty = "SELECT DISTINCT ModelDisplayName2 FROM ProductDB WHERE Owner = 'MSO' AND InternalOrExternalUse = 'Selection Guide' AND AttributeBelongTo = 'Camera' AND Level3 = 'Power Source'";
                 // Index 6 is the ")" of " and ()". Two values give " and (Value LIKE ? or Value
                 // LIKE ?)".
-                string strQtyFilter = string.Format(" and ()");
+                string strQtyFilter = " and ()";
                 for (int i = 0; i < CameraPowerValueCondition.Count; i++)
                 {
                     if (i == 0)
@@ -352,13 +352,13 @@ namespace WindowsFormsApplication1
                 // matches. A single "Yes" narrows the match to casings containing "Vandal".
                 if (VandalValueCondition.Count == 2)
                 {
-                    strQty += string.Format(" <> ''");
+                    strQty += " <> ''";
                 }
                 else if (VandalValueCondition.Count == 1)
                 {
                     foreach (string vandalValue in VandalValueCondition)
                     {
-                        if (vandalValue == "Yes") { strQty += string.Format(" LIKE '%Vandal%'"); }
+                        if (vandalValue == "Yes") { strQty += " LIKE '%Vandal%'"; }
                     }
                 }
                 SelectVandal.Clear();

@@ -326,7 +326,7 @@ namespace WindowsFormsApplication1
                     {
                         // OleDb binds parameters by position, not name, so the order of these
                         // AddWithValue calls must match the order of the "?" marks.
-                        co.Parameters.AddWithValue("?", EncoderDecoderValueCondition[i].ToString());
+                        co.Parameters.AddWithValue("?", EncoderDecoderValueCondition[i]);
                     }
                     conn.Open();
                     OleDbDataReader dr = co.ExecuteReader();
@@ -379,7 +379,7 @@ namespace WindowsFormsApplication1
                     OleDbCommand co = new OleDbCommand(SqlStr, conn);
                     for (int i = 0; i < EncoderCompressionValueCondition.Count; i++)
                     {
-                        co.Parameters.AddWithValue("?", "%" + EncoderCompressionValueCondition[i].ToString() + "%");
+                        co.Parameters.AddWithValue("?", "%" + EncoderCompressionValueCondition[i] + "%");
                     }
                     conn.Open();
                     OleDbDataReader dr = co.ExecuteReader();
@@ -427,7 +427,7 @@ namespace WindowsFormsApplication1
                     OleDbCommand co = new OleDbCommand(SqlStr, conn);
                     for (int i = 0; i < ChannelValueCondition.Count; i++)
                     {
-                        co.Parameters.AddWithValue("?", ChannelValueCondition[i].ToString());
+                        co.Parameters.AddWithValue("?", ChannelValueCondition[i]);
                     }
                     conn.Open();
                     OleDbDataReader dr = co.ExecuteReader();
@@ -475,7 +475,7 @@ namespace WindowsFormsApplication1
                     OleDbCommand co = new OleDbCommand(SqlStr, conn);
                     for (int i = 0; i < PowerValueCondition.Count; i++)
                     {
-                        co.Parameters.AddWithValue("?", PowerValueCondition[i].ToString());
+                        co.Parameters.AddWithValue("?", PowerValueCondition[i]);
                     }
                     conn.Open();
                     OleDbDataReader dr = co.ExecuteReader();
@@ -523,7 +523,7 @@ namespace WindowsFormsApplication1
                     OleDbCommand co = new OleDbCommand(SqlStr, conn);
                     for (int i = 0; i < EncoderAudioValueCondition.Count; i++)
                     {
-                        co.Parameters.AddWithValue("?", "%" + EncoderAudioValueCondition[i].ToString() + "%");
+                        co.Parameters.AddWithValue("?", "%" + EncoderAudioValueCondition[i] + "%");
                     }
                     conn.Open();
                     OleDbDataReader dr = co.ExecuteReader();
@@ -573,7 +573,7 @@ namespace WindowsFormsApplication1
                     OleDbCommand co = new OleDbCommand(SqlStr, conn);
                     for (int i = 0; i < EncoderWDRValueCondition.Count; i++)
                     {
-                        co.Parameters.AddWithValue("?", EncoderWDRValueCondition[i].ToString());
+                        co.Parameters.AddWithValue("?", EncoderWDRValueCondition[i]);
                     }
                     conn.Open();
                     OleDbDataReader dr = co.ExecuteReader();
@@ -621,7 +621,7 @@ namespace WindowsFormsApplication1
                     OleDbCommand co = new OleDbCommand(SqlStr, conn);
                     for (int i = 0; i < AnalogInputValueCondition.Count; i++)
                     {
-                        co.Parameters.AddWithValue("?", AnalogInputValueCondition[i].ToString());
+                        co.Parameters.AddWithValue("?", AnalogInputValueCondition[i]);
                     }
                     conn.Open();
                     OleDbDataReader dr = co.ExecuteReader();
@@ -680,7 +680,7 @@ namespace WindowsFormsApplication1
         {
             // Nodes with children are category nodes and nodes without children are leaf values;
             // the two paths below treat them differently.
-            bool isParent = e.Node.Nodes.Count > 0 ? true : false;
+            bool isParent = e.Node.Nodes.Count > 0;
             // The flag stops re-entry: changing Checked on other nodes inside this handler raises
             // AfterCheck again, and those nested calls must not add bars or rebind.
             if (EncoderDecoderisFirstIn)

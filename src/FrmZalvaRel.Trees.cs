@@ -24,7 +24,7 @@ namespace WindowsFormsApplication1
             // an option leaf.
             bool isParent;//是否為父節點
             //--父節點
-            isParent = e.Node.Nodes.Count > 0 ? true : false;
+            isParent = e.Node.Nodes.Count > 0;
             //--
             if (this.isFirstIn)
             {
@@ -130,7 +130,7 @@ namespace WindowsFormsApplication1
                     //--將父節點打勾或未打勾
                     foreach (TreeNode n in e.Node.Parent.Nodes)
                     {
-                        if (n.Checked == true)
+                        if (n.Checked)
                             hasChecked = true;
                     }
                     e.Node.Parent.Checked = hasChecked;
