@@ -59,8 +59,8 @@ namespace WindowsFormsApplication1
         private bool isFirstIn = true;
 
         /// <summary>
-        /// Gives the tree nodes their keys first, then fills the language list before restoring the saved
-        /// choice, since setting Text before the items exist would find nothing to match.
+        /// Gives the tree nodes their keys first, then fills the language list before restoring the
+        /// saved choice, since setting Text before the items exist would find nothing to match.
         /// </summary>
         private void FrmZalvaRel_Load(object sender, EventArgs e)
         {
